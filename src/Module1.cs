@@ -1,0 +1,813 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.ConstrainedExecution;
+using System.Runtime.InteropServices;
+using System.Threading;
+using Vcl.Native;
+using Ixvotix.PlotLab.Native.Call;
+using b;
+
+internal partial class Module1
+{
+    internal static bool HasNativeDllMainReason() {
+        // A field of all ones (0xFFFFFFFF) means no reason has been recorded, so ~reason is
+        // nonzero exactly when some reason has been recorded.
+        return (byte)((~__native_dllmain_reason != 0u) ? 1 : 0) != 0;
+    }
+
+    internal static bool IsNativeProcessAttach() {
+        return (byte)((__native_dllmain_reason == 1u) ? 1 : 0) != 0;
+    }
+
+    internal static bool IsNativeProcessDetach() {
+        return (byte)((__native_dllmain_reason == 0u) ? 1 : 0) != 0;
+    }
+
+    internal static bool HasNativeVcclritReason() {
+        // This uses the same all-ones convention as HasNativeDllMainReason, applied to the vcclrit
+        // reason.
+        return (byte)((~__native_vcclrit_reason != 0u) ? 1 : 0) != 0;
+    }
+
+    /// <summary>
+    /// This returns true when no DllMain reason has been recorded or a vcclrit reason has been
+    /// recorded. Otherwise it returns true only when the recorded reason is neither process attach
+    /// (1) nor process detach (0).
+    /// </summary>
+    internal static bool IsOutsideLoaderLock() {
+        if (((~__native_dllmain_reason != 0u) ? '\x1' : '\0') == '\0') {
+            return true;
+        }
+        if (((~__native_vcclrit_reason != 0u) ? '\x1' : '\0') != '\0') {
+            return true;
+        }
+        return (byte)((((__native_dllmain_reason != 1u) ? '\x1' : '\0') != '\0' && ((__native_dllmain_reason != 0u) ? '\x1' : '\0') != '\0') ? 1 : 0) != 0;
+    }
+
+    internal unsafe static int KeepAliveCallback(void* cookie) {
+        // The cookie is ignored and the result is always 0. The call keeps a boxed constant alive
+        // and nothing more.
+        GC.KeepAlive(2147483647);
+        return 0;
+    }
+
+    internal static bool NeedsInitialization() {
+        // The first condition is ahu() with em clear. The second is ahv() with eo clear and
+        // startup state still __uninitialized. Either one is enough.
+        return (byte)(((ahu() && !em) || (ahv() && !eo && __native_startup_state == __enative_startup_state.__uninitialized)) ? 1 : 0) != 0;
+    }
+
+    internal static bool IsProcessInitialized() {
+        return en;
+    }
+
+    internal static void ResetUnloadRegistration() {
+        ee = 0;
+    }
+
+    internal static void ResetUnloadHandled() {
+        du = 0;
+    }
+
+    internal static void ResetInitializedFlag() {
+        dz = false;
+    }
+
+    internal static void ResetFirstProgress() {
+        eh = Progress.State.NoChanges;
+    }
+
+    internal static void ResetSecondProgress() {
+        ec = Progress.State.NoChanges;
+    }
+
+    internal static void ResetThirdProgress() {
+        ek = Progress.State.NoChanges;
+    }
+
+    internal static void ResetFourthProgress() {
+        dx = Progress.State.NoChanges;
+    }
+
+    internal static unsafe void InitializeDefaultAppDomain(LanguageSupport* r) {
+        SetHandleMessage((e*)(void*)r, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        ahy();
+    }
+
+    [DebuggerStepThrough]
+    internal static unsafe void RegisterUnloadEvents(LanguageSupport* r) {
+        SetHandleMessage((e*)(void*)r, "The C++ module failed to load during registration for the unload events.\n");
+        bgl(new EventHandler(DomainUnload));
+    }
+
+    internal static void RunAppExitCallback() {
+        _app_exit_callback();
+    }
+
+    internal unsafe static int ProcessExitCleanup(void* cookie) {
+        // The exit callback runs before the flags are cleared. _cexit and the reset to
+        // __uninitialized happen only when ex is set. The reset lets NeedsInitialization report
+        // true again later.
+        _exit_callback();
+        em = false;
+        if (ex) {
+            _cexit();
+            __native_startup_state = __enative_startup_state.__uninitialized;
+            ex = false;
+        }
+        eo = false;
+        return 0;
+    }
+
+    [PrePrepareMethod]
+    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+    internal static void DomainUnload(object source, EventArgs arguments) {
+        // The nonzero ee gate means the handler acts only once registration has happened.
+        // Interlocked.Exchange on du lets only the first unload event through, so the count in ep
+        // is decremented at most once per registration.
+        if (ee != 0 && Interlocked.Exchange(ref du, 1) == 0) {
+            // The decrement result is captured before _app_exit_callback runs. aip then runs only
+            // for the holder that took ep to zero, even if the callback throws.
+            bool r = Interlocked.Decrement(ref ep) == 0;
+            _app_exit_callback();
+            if (r) {
+                aip();
+            }
+        }
+    }
+
+    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+    [DebuggerStepThrough]
+    internal static unsafe void Cleanup(LanguageSupport* r, Exception innerException) {
+        try {
+            // This mirrors DomainUnload. It returns the reference that InitializeModule took, and
+            // only the call that reaches zero runs aip.
+            bool t = Interlocked.Decrement(ref ep) == 0;
+            RunAppExitCallback();
+            if (t) {
+                aip();
+            }
+        } catch (Exception t) {
+            // Any failure during cleanup is passed to bgk together with the original load
+            // exception, so the first error is not lost.
+            bgk(innerException, t);
+        } catch {
+            bgk(innerException, null);
+        }
+    }
+
+    [DebuggerStepThrough]
+    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+    internal static unsafe void InitializeModule(LanguageSupport* r) {
+        bool s = false;
+        RuntimeHelpers.PrepareConstrainedRegions();
+        try {
+            // The handle message is set before any work starts, so that if aim throws, bgi reports
+            // this stage's text read back through GetHandleMessage.
+            SetHandleMessage((e*)(void*)r, "The C++ module failed to load.\n");
+            RuntimeHelpers.PrepareConstrainedRegions();
+            try {
+            } finally {
+                // The increment sits in the finally of an empty try so that a thread abort cannot
+                // land between taking the count and setting s. s therefore tells the catch blocks
+                // exactly whether ep holds a reference that Cleanup must give back.
+                Interlocked.Increment(ref ep);
+                s = true;
+            }
+            // Only this call can fail after the reference is counted. Any throw from it reaches a
+            // catch with s already true.
+            aim(r);
+        } catch (Exception t) {
+            if (s) {
+                Cleanup(r, t);
+            }
+            bgi(GetHandleMessage((e*)(void*)r), t);
+        } catch {
+            if (s) {
+                Cleanup(r, null);
+            }
+            bgi(GetHandleMessage((e*)(void*)r), null);
+        }
+    }
+
+    internal static unsafe LanguageSupport* ConstructLanguageSupport(LanguageSupport* r) {
+        AllocateHandle((e*)(void*)r);
+        return r;
+    }
+
+    internal static unsafe void DestructLanguageSupport(LanguageSupport* r) {
+        FreeHandle((e*)(void*)r);
+    }
+
+    [DebuggerStepThrough]
+    internal unsafe static e* AllocateHandle(e* r) {
+        // A normal GCHandle with no target is allocated, and its value is stored in the first four
+        // bytes at r. SetHandleMessage and GetHandleMessage read the handle back from that same
+        // slot.
+        IntPtr value = (IntPtr)GCHandle.Alloc(null);
+        *(int*)r = (int)value.ToPointer();
+        return r;
+    }
+
+    [DebuggerStepThrough]
+    internal unsafe static void FreeHandle(e* r) {
+        IntPtr value = new IntPtr(*(int*)r);
+        GCHandle gCHandle = (GCHandle)value;
+        // After Free, the slot is zeroed so that it no longer holds the freed handle value.
+        gCHandle.Free();
+        *(int*)r = 0;
+    }
+
+    [DebuggerStepThrough]
+    internal unsafe static e* SetHandleMessage(e* r, string t) {
+        IntPtr value = new IntPtr(*(int*)r);
+        GCHandle gCHandle = (GCHandle)value;
+        // Replacing the target changes the message without allocating a new handle. The handle
+        // must have come from AllocateHandle.
+        gCHandle.Target = t;
+        return r;
+    }
+
+    internal unsafe static string GetHandleMessage(e* r) {
+        IntPtr value = new IntPtr(*(int*)r);
+        GCHandle gCHandle = (GCHandle)value;
+        // The result is null until SetHandleMessage has run, because the handle was allocated with
+        // a null target.
+        return (string)gCHandle.Target;
+    }
+
+    [DebuggerStepThrough]
+    internal unsafe static ValueType GetLockHandle() {
+        // A zero in fe means no handle is stored. The caller then gets null instead of a boxed
+        // GCHandle.
+        if (fe != 0) {
+            IntPtr value = new IntPtr(fe);
+            return (ValueType)GCHandle.FromIntPtr(value);
+        }
+        return null;
+    }
+
+    [DebuggerStepThrough]
+    internal unsafe static void SetLockObject(object value) {
+        // fe is cleared before the new object is stored, so GetLockHandle cannot hand back a
+        // handle left over from an earlier lock.
+        fe = 0;
+        ajb(value);
+    }
+
+    [DebuggerStepThrough]
+    internal static bool IsLockCreated() {
+        return (byte)((ajc() != null) ? 1 : 0) != 0;
+    }
+
+    [DebuggerStepThrough]
+    internal unsafe static void AddLockReference() {
+        // The first reference creates the lock object and resets ff to 0 before the increment
+        // below. The first caller therefore leaves the count at 1, and each later caller adds one.
+        if (!IsLockCreated()) {
+            object value = new object();
+            fe = 0;
+            ajb(value);
+            ff = 0;
+        }
+        ff++;
+    }
+
+    [DebuggerStepThrough]
+    internal static void RemoveLockReference() {
+        ff--;
+        // Only the release that brings ff to zero calls ajd. Every AddLockReference must be
+        // matched by exactly one release.
+        if (ff == 0) {
+            ajd();
+        }
+    }
+
+    [DebuggerStepThrough]
+    internal static void EnterLock() {
+        // This requires the lock to exist already. Use TryEnterLock when it may not have been
+        // created yet.
+        Monitor.Enter(ajc());
+    }
+
+    [DebuggerStepThrough]
+    internal static void ExitLock() {
+        Monitor.Exit(ajc());
+    }
+
+    [DebuggerStepThrough]
+    internal static bool TryEnterLock() {
+        bool flag = false;
+        // When no lock exists, this does nothing and returns false. Callers pair TryExitLock with
+        // a TryEnterLock that returned true.
+        if (IsLockCreated()) {
+            Monitor.Enter(ajc());
+            flag = true;
+        }
+        return (byte)(flag ? 1 : 0) != 0;
+    }
+
+    [DebuggerStepThrough]
+    internal static bool TryExitLock() {
+        bool flag = false;
+        if (IsLockCreated()) {
+            Monitor.Exit(ajc());
+            flag = true;
+        }
+        return (byte)(flag ? 1 : 0) != 0;
+    }
+
+    [DebuggerStepThrough]
+    internal static bool AddLockReferenceAndCheck() {
+        AddLockReference();
+        return IsLockCreated();
+    }
+
+    [DebuggerStepThrough]
+    internal static void ReleaseLockReference() {
+        // This follows the same rule as RemoveLockReference: ajd runs only when the count reaches
+        // zero.
+        ff--;
+        if (ff == 0) {
+            ajd();
+        }
+    }
+
+    [DebuggerStepThrough]
+    internal unsafe static int _initatexit_m() {
+        bool flag = true;
+        int result = 0;
+        if (AddLockReferenceAndCheck() == flag) {
+            // 128 bytes hold 32 entries of 4 bytes, which is why fb is set to 32. Begin and end
+            // both start at the encoded base, so the list starts out empty.
+            IntPtr intPtr = Marshal.AllocHGlobal(128);
+            fc = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
+            fd = fc;
+            fb = 32u;
+            result = 1;
+        }
+        // The result is 0 when the lock could not be confirmed, and 1 once the list is allocated.
+        return result;
+    }
+
+    [DebuggerStepThrough]
+    internal unsafe static int _initatexit_app_domain() {
+        bool flag = true;
+        if (AddLockReferenceAndCheck() == flag) {
+            IntPtr intPtr = Marshal.AllocHGlobal(128);
+            __onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
+            __onexitend_app_domain = __onexitbegin_app_domain;
+            __exit_list_size_app_domain = 32u;
+        }
+        // This returns 1 even when the lock check fails and no list is allocated, unlike
+        // _initatexit_m.
+        return 1;
+    }
+
+    [DebuggerStepThrough]
+    internal static ModuleHandle GetThisModuleHandle() {
+        // ThisModule is used only to reach the module that holds this code, so tokens resolve
+        // against its own metadata.
+        return typeof(ThisModule).Module.ModuleHandle;
+    }
+
+    [DebuggerStepThrough]
+    internal unsafe static delegate*<void*> ResolveFunctionPointer(delegate*<void*> methodToken) {
+        ModuleHandle moduleHandle = GetThisModuleHandle();
+        // The pointer argument carries a metadata token, not an address. It is narrowed to int,
+        // resolved in this module, and swapped for the method's real entry point.
+        RuntimeMethodHandle runtimeMethodHandle = moduleHandle.ResolveMethodHandle((int)methodToken);
+        IntPtr functionPointer = runtimeMethodHandle.GetFunctionPointer();
+        return (delegate*<void*>)functionPointer.ToPointer();
+    }
+
+    internal unsafe static sbyte* ToAnsiString(string s) {
+        // The ANSI copy lives in unmanaged memory that the caller must release with
+        // Marshal.FreeHGlobal. A null string yields a null pointer.
+        IntPtr intPtr = Marshal.StringToHGlobalAnsi(s);
+        return (sbyte*)intPtr.ToPointer();
+    }
+
+    internal unsafe static TSLDisplayCollectionItem.TLPCompRegisterClass__* RegisterDisplayCollectionItem(TSLDisplayCollectionItem.TLPCompRegisterClass__* r) {
+        // Each Register method records the native VCL class name under its .NET name and returns r
+        // unchanged, so it can sit in a constructor chain.
+        Access.RegisterVclName("TSLDisplayCollectionItem", "Ixvotix.PlotLab.DisplayCollectionItem");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayCollectionItemFunction(sbyte* function_name) {
+        // Each Get method first asks the native side for this class's own function. A nonzero
+        // result wins, and zero means not found here. The base lookups return 0 at the end, which
+        // ends the chain with not found.
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    internal unsafe static TSLDisplayCollection.TLPCompRegisterClass__* RegisterDisplayCollection(TSLDisplayCollection.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayCollection", "Ixvotix.PlotLab.DisplayCollection");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayCollectionFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    internal unsafe static TSLOptionalDisplayCollectionItem.TLPCompRegisterClass__* RegisterOptionalDisplayCollectionItem(TSLOptionalDisplayCollectionItem.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLOptionalDisplayCollectionItem", "Ixvotix.PlotLab.OptionalDisplayCollectionItem");
+        return r;
+    }
+
+    internal unsafe static int GetOptionalDisplayCollectionItemFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetDisplayCollectionItemFunction(function_name);
+    }
+
+    internal unsafe static TSLOptionalDisplayCollection.TLPCompRegisterClass__* RegisterOptionalDisplayCollection(TSLOptionalDisplayCollection.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLOptionalDisplayCollection", "Ixvotix.PlotLab.OptionalDisplayCollection");
+        return r;
+    }
+
+    internal unsafe static int GetOptionalDisplayCollectionFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetDisplayCollectionFunction(function_name);
+    }
+
+    internal unsafe static TSLDisplayMarkerPosition.TLPCompRegisterClass__* RegisterDisplayMarkerPosition(TSLDisplayMarkerPosition.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayMarkerPosition", "Ixvotix.PlotLab.DisplayMarkerPosition");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayMarkerPositionFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        // The fallback here is blc rather than one of the lookups in this file.
+        return blc(function_name);
+    }
+
+    internal unsafe static TSLMarkerGroupLabel.TLPCompRegisterClass__* RegisterMarkerGroupLabel(TSLMarkerGroupLabel.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLMarkerGroupLabel", "Ixvotix.PlotLab.MarkerGroupLabel");
+        return r;
+    }
+
+    internal unsafe static int GetMarkerGroupLabelFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        // MarkerGroupLabel and DisplayLabel share the bld fallback.
+        return bld(function_name);
+    }
+
+    internal unsafe static TSLDisplayMarkerGroup.TLPCompRegisterClass__* RegisterDisplayMarkerGroup(TSLDisplayMarkerGroup.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayMarkerGroup", "Ixvotix.PlotLab.DisplayMarkerGroup");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayMarkerGroupFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        // The fallback order follows the class hierarchy. For example, a ScopeMarkerGroup lookup
+        // tries its own class, then DisplayMarkerGroup, then OptionalDisplayCollectionItem, then
+        // DisplayCollectionItem, and returns 0 if none of them has the name.
+        return GetOptionalDisplayCollectionItemFunction(function_name);
+    }
+
+    internal unsafe static TSLScopeMarkerGroup.TLPCompRegisterClass__* RegisterScopeMarkerGroup(TSLScopeMarkerGroup.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLScopeMarkerGroup", "Ixvotix.PlotLab.ScopeMarkerGroup");
+        return r;
+    }
+
+    internal unsafe static int GetScopeMarkerGroupFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetDisplayMarkerGroupFunction(function_name);
+    }
+
+    internal unsafe static TSLScopeMarkerGroups.TLPCompRegisterClass__* RegisterScopeMarkerGroups(TSLScopeMarkerGroups.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLScopeMarkerGroups", "Ixvotix.PlotLab.ScopeMarkerGroups");
+        return r;
+    }
+
+    internal unsafe static int GetScopeMarkerGroupsFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        // Collection types fall back along the collection chain. ScopeMarkerGroups goes to
+        // OptionalDisplayCollection and then to DisplayCollection.
+        return GetOptionalDisplayCollectionFunction(function_name);
+    }
+
+    internal unsafe static TSLDisplayZonePoint.TLPCompRegisterClass__* RegisterDisplayZonePoint(TSLDisplayZonePoint.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayZonePoint", "Ixvotix.PlotLab.DisplayZonePoint");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayZonePointFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    internal unsafe static TSLDisplayZonePoints.TLPCompRegisterClass__* RegisterDisplayZonePoints(TSLDisplayZonePoints.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayZonePoints", "Ixvotix.PlotLab.DisplayZonePoints");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayZonePointsFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    internal unsafe static TSLBasicDisplayZone.TLPCompRegisterClass__* RegisterBasicDisplayZone(TSLBasicDisplayZone.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLBasicDisplayZone", "Ixvotix.PlotLab.BasicDisplayZone");
+        return r;
+    }
+
+    internal unsafe static int GetBasicDisplayZoneFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetOptionalDisplayCollectionItemFunction(function_name);
+    }
+
+    internal unsafe static TSLBasicDisplayZones.TLPCompRegisterClass__* RegisterBasicDisplayZones(TSLBasicDisplayZones.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLBasicDisplayZones", "Ixvotix.PlotLab.BasicDisplayZones");
+        return r;
+    }
+
+    internal unsafe static int GetBasicDisplayZonesFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetOptionalDisplayCollectionFunction(function_name);
+    }
+
+    internal unsafe static TSLDisplayZone.TLPCompRegisterClass__* RegisterDisplayZone(TSLDisplayZone.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayZone", "Ixvotix.PlotLab.DisplayZone");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayZoneFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetBasicDisplayZoneFunction(function_name);
+    }
+
+    internal unsafe static TSLDisplayZones.TLPCompRegisterClass__* RegisterDisplayZones(TSLDisplayZones.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayZones", "Ixvotix.PlotLab.DisplayZones");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayZonesFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetBasicDisplayZonesFunction(function_name);
+    }
+
+    internal unsafe static TSLDisplayEllipticPoint.TLPCompRegisterClass__* RegisterDisplayEllipticPoint(TSLDisplayEllipticPoint.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayEllipticPoint", "Ixvotix.PlotLab.DisplayEllipticPoint");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayEllipticPointFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    internal unsafe static TSLDisplayEllipticZone.TLPCompRegisterClass__* RegisterDisplayEllipticZone(TSLDisplayEllipticZone.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayEllipticZone", "Ixvotix.PlotLab.DisplayEllipticZone");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayEllipticZoneFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetBasicDisplayZoneFunction(function_name);
+    }
+
+    internal unsafe static TSLDisplayEllipticZones.TLPCompRegisterClass__* RegisterDisplayEllipticZones(TSLDisplayEllipticZones.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayEllipticZones", "Ixvotix.PlotLab.DisplayEllipticZones");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayEllipticZonesFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetBasicDisplayZonesFunction(function_name);
+    }
+
+    internal unsafe static TSLDisplayMarker.TLPCompRegisterClass__* RegisterDisplayMarker(TSLDisplayMarker.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayMarker", "Ixvotix.PlotLab.DisplayMarker");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayMarkerFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetDisplayCollectionItemFunction(function_name);
+    }
+
+    internal unsafe static TSLScopeChannelMarker.TLPCompRegisterClass__* RegisterScopeChannelMarker(TSLScopeChannelMarker.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLScopeChannelMarker", "Ixvotix.PlotLab.ScopeChannelMarker");
+        return r;
+    }
+
+    internal unsafe static int GetScopeChannelMarkerFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetDisplayMarkerFunction(function_name);
+    }
+
+    internal unsafe static TSLScopeChannelMarkers.TLPCompRegisterClass__* RegisterScopeChannelMarkers(TSLScopeChannelMarkers.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLScopeChannelMarkers", "Ixvotix.PlotLab.ScopeChannelMarkers");
+        return r;
+    }
+
+    internal unsafe static int GetScopeChannelMarkersFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetDisplayCollectionFunction(function_name);
+    }
+
+    internal unsafe static TSLDisplayLabel.TLPCompRegisterClass__* RegisterDisplayLabel(TSLDisplayLabel.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayLabel", "Ixvotix.PlotLab.DisplayLabel");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayLabelFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return bld(function_name);
+    }
+
+    internal unsafe static TSLDisplayCursorChannelLink.TLPCompRegisterClass__* RegisterDisplayCursorChannelLink(TSLDisplayCursorChannelLink.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayCursorChannelLink", "Ixvotix.PlotLab.DisplayCursorChannelLink");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayCursorChannelLinkFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetDisplayCollectionItemFunction(function_name);
+    }
+
+    internal unsafe static TSLDisplayCursorChannelLinks.TLPCompRegisterClass__* RegisterDisplayCursorChannelLinks(TSLDisplayCursorChannelLinks.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayCursorChannelLinks", "Ixvotix.PlotLab.DisplayCursorChannelLinks");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayCursorChannelLinksFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetDisplayCollectionFunction(function_name);
+    }
+
+    internal unsafe static TSLViewButtonSettings.TLPCompRegisterClass__* RegisterViewButtonSettings(TSLViewButtonSettings.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLViewButtonSettings", "Ixvotix.PlotLab.ViewButtonSettings");
+        return r;
+    }
+
+    internal unsafe static int GetViewButtonSettingsFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    internal unsafe static TSLLegendViewButtonSettings.TLPCompRegisterClass__* RegisterLegendViewButtonSettings(TSLLegendViewButtonSettings.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLLegendViewButtonSettings", "Ixvotix.PlotLab.LegendViewButtonSettings");
+        return r;
+    }
+
+    internal unsafe static int GetLegendViewButtonSettingsFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        // LegendViewButtonSettings falls back only to ViewButtonSettings, which has no further
+        // fallback.
+        return GetViewButtonSettingsFunction(function_name);
+    }
+
+    internal unsafe static TSLDisplayCursorPosition.TLPCompRegisterClass__* RegisterDisplayCursorPosition(TSLDisplayCursorPosition.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayCursorPosition", "Ixvotix.PlotLab.DisplayCursorPosition");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayCursorPositionFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    internal unsafe static TSLDisplayCursorLink.TLPCompRegisterClass__* RegisterDisplayCursorLink(TSLDisplayCursorLink.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayCursorLink", "Ixvotix.PlotLab.DisplayCursorLink");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayCursorLinkFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return GetDisplayCollectionItemFunction(function_name);
+    }
+
+    internal unsafe static TSLDisplayCursorLinkList.TLPCompRegisterClass__* RegisterDisplayCursorLinkList(TSLDisplayCursorLinkList.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayCursorLinkList", "Ixvotix.PlotLab.DisplayCursorLinkList");
+        return r;
+    }
+
+    internal unsafe static int GetDisplayCursorLinkListFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    internal unsafe static TSLAssociatedChannelLinkList.TLPCompRegisterClass__* RegisterAssociatedChannelLinkList(TSLAssociatedChannelLinkList.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLAssociatedChannelLinkList", "Ixvotix.PlotLab.AssociatedChannelLinkList");
+        return r;
+    }
+
+    internal unsafe static int GetAssociatedChannelLinkListFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    internal unsafe static TSLAssociatedCursorList.TLPCompRegisterClass__* RegisterAssociatedCursorList(TSLAssociatedCursorList.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLAssociatedCursorList", "Ixvotix.PlotLab.AssociatedCursorList");
+        return r;
+    }
+
+    internal unsafe static int GetAssociatedCursorListFunction(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    internal unsafe static TSLDisplayChannelLink.TLPCompRegisterClass__* RegisterDisplayChannelLink(TSLDisplayChannelLink.TLPCompRegisterClass__* r) {
+        Access.RegisterVclName("TSLDisplayChannelLink", "Ixvotix.PlotLab.DisplayChannelLink");
+        return r;
+    }
+}

@@ -1,0 +1,792 @@
+using System;
+using System.Runtime.InteropServices;
+using Vcl.Native;
+using Ixvotix.PlotLab.Native.SLScope;
+
+namespace Ixvotix.PlotLab.Native.SLScope
+{
+/// <summary>
+/// Base for one native event type. A derived class implements Delegate to forward the native
+/// arguments to a .NET handler, and this base owns the native callback bridge stored in
+/// _m_Dispatcher.
+/// </summary>
+public abstract class _PositionChangeEventBase_ : IDisposable
+{
+protected object mOwner;
+/// <summary>
+/// Native callback bridge for this event, or null once ClearReff has freed it. It must be freed
+/// through Module1.FreeCallback, not by the garbage collector.
+/// </summary>
+protected unsafe _CALLBACK_PositionChangeEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// Called with the arguments the native component passes for the event. Derived classes forward
+/// them to the .NET handler.
+/// </summary>
+public abstract void Delegate(Int32 P1, Int32 P2, RealPoint P3, RealPoint P4);
+
+public	_PositionChangeEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+/// <summary>
+/// Frees the bridge but leaves _m_Dispatcher unchanged. Only ClearReff resets it to null, so later
+/// code still sees a non-null field after this runs.
+/// </summary>
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_PositionChangeEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+/// <summary>
+/// Detaches the event from the native component, then frees the bridge. The property is cleared
+/// first so the component no longer refers to the callback when it is freed.
+/// </summary>
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   // A zero handle means there is no native object, so only the bridge is freed.
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_PositionChangeEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     // Null marks the bridge as freed, so a later ClearReff or Dispose skips the FreeCallback
+     // call.
+     _m_Dispatcher = null;
+}
+/// <summary>
+/// The bridge is freed only when disposing is true. This path does not clear the native event
+/// property; only ClearReff does that.
+/// </summary>
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        // Standard dispose pattern: after an explicit Dispose the object is taken off the
+        // finalization queue.
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _SampleDrawEventBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_SampleDrawEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// P4 and P6 are ref, so values the handler writes are returned to the native caller. P5 is
+/// marshalled as a one-byte bool.
+/// </summary>
+public abstract void Delegate(Int32 P1, Double P2, Double P3, ref Int32 P4, [MarshalAs(UnmanagedType.U1)] bool P5, ref Boolean P6);
+
+public	_SampleDrawEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_SampleDrawEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+/// <summary>
+/// The order is the same as in every ClearReff here: clear the native property, free the bridge,
+/// then null the field.
+/// </summary>
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_SampleDrawEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _ChannelDrawEventBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_ChannelDrawEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// P3 points to native memory of doubles, so implementations must be unsafe.
+/// </summary>
+public abstract unsafe void Delegate(Int32 P1, Int32 P2, Double *P3, Int32 P4, [MarshalAs(UnmanagedType.U1)] bool P5);
+
+public	_ChannelDrawEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_ChannelDrawEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_ChannelDrawEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _ChartItemClickEventBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_ChartItemClickEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// The handler can set P3, and the native caller receives the new value.
+/// </summary>
+public abstract void Delegate(Int32 P1, Int32 P2, ref Boolean P3);
+
+public	_ChartItemClickEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_ChartItemClickEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_ChartItemClickEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _CustomStepEventBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_CustomStepEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// P3 and P4 are ref, so the handler can replace the step value and the flag seen by the native
+/// caller.
+/// </summary>
+public abstract void Delegate(Int32 P1, Double P2, ref Double P3, ref Boolean P4);
+
+public	_CustomStepEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_CustomStepEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_CustomStepEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _ToolBarButtonClickEventBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_ToolBarButtonClickEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// The handler can set P2, and the native caller receives the new value.
+/// </summary>
+public abstract void Delegate(Int32 P1, ref Boolean P2);
+
+public	_ToolBarButtonClickEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_ToolBarButtonClickEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_ToolBarButtonClickEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _CustomAxisLabelEventBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_CustomAxisLabelEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// P3 arrives as a managed String, and this signature gives no way to return a changed label.
+/// </summary>
+public abstract void Delegate(Int32 P1, Double P2, String P3);
+
+public	_CustomAxisLabelEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_CustomAxisLabelEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_CustomAxisLabelEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _ChannelClickEventBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_ChannelClickEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// Only P6 is ref, so the handler can send back just that flag.
+/// </summary>
+public abstract void Delegate(Int32 P1, Int32 P2, Int32 P3, Int32 P4, RealPoint P5, ref Boolean P6);
+
+public	_ChannelClickEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_ChannelClickEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_ChannelClickEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _ZoomChangedEventBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_ZoomChangedEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// P3 carries the ranges that result from the zoom operation given in P2.
+/// </summary>
+public abstract void Delegate(Int32 P1, ZoomOperation P2, RealRanges P3);
+
+public	_ZoomChangedEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_ZoomChangedEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_ZoomChangedEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _DataToolTipEventBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_DataToolTipEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// P2 is a System.Drawing.Point, while P3 is a RealPoint.
+/// </summary>
+public abstract void Delegate(Int32 P1, System.Drawing.Point P2, RealPoint P3, String P4);
+
+public	_DataToolTipEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_DataToolTipEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_DataToolTipEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _KeyEventHandlerBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_KeyEventHandler_ *_m_Dispatcher;
+
+/// <summary>
+/// P2 is ref, so the handler can change or replace the key value seen by the native caller.
+/// </summary>
+public abstract void Delegate(Int32 P1, ref UInt16 P2, Byte P3);
+
+public	_KeyEventHandlerBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_KeyEventHandler_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_KeyEventHandler_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _KeyPressEventHandlerBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_KeyPressEventHandler_ *_m_Dispatcher;
+
+/// <summary>
+/// P2 is a ref SByte, so the handler can change the key character seen by the native caller.
+/// </summary>
+public abstract void Delegate(Int32 P1, ref SByte P2);
+
+public	_KeyPressEventHandlerBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_KeyPressEventHandler_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_KeyPressEventHandler_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _MouseMoveEventHandlerBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_MouseMoveEventHandler_ *_m_Dispatcher;
+
+/// <summary>
+/// All arguments are passed by value, so nothing flows back to the native caller.
+/// </summary>
+public abstract void Delegate(Int32 P1, Byte P2, Int32 P3, Int32 P4);
+
+public	_MouseMoveEventHandlerBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_MouseMoveEventHandler_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_MouseMoveEventHandler_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _OverChannelEventBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_OverChannelEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// The arguments match _ChannelClickEventBase_ except for the ref flag, so this handler cannot send
+/// anything back.
+/// </summary>
+public abstract void Delegate(Int32 P1, Int32 P2, Int32 P3, Int32 P4, RealPoint P5);
+
+public	_OverChannelEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_OverChannelEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_OverChannelEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+public abstract class _CustomMouseLabelEventBase_ : IDisposable
+{
+protected object mOwner;
+protected unsafe _CALLBACK_CustomMouseLabelEvent_ *_m_Dispatcher;
+
+/// <summary>
+/// P4 arrives as a managed String, and this signature gives no way to return a changed label.
+/// </summary>
+public abstract void Delegate(Int32 P1, Double P2, Double P3, String P4);
+
+public	_CustomMouseLabelEventBase_( object aOwner )
+{
+	mOwner = aOwner;
+}
+unsafe void ReleaseDispatcher()
+{
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_CustomMouseLabelEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+}
+unsafe public void ClearReff( Int32 aHandle, String aEventName )
+{
+   if( aHandle != 0 )
+       Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
+
+           if( _m_Dispatcher != null )
+unsafe
+{
+            _CALLBACK_CustomMouseLabelEvent_ *_dispatcher = _m_Dispatcher;
+            if( _dispatcher != null )
+                Module1.FreeCallback( _dispatcher );
+}
+
+     _m_Dispatcher = null;
+}
+protected unsafe virtual void Dispose( [MarshalAs(UnmanagedType.U1)] bool disposing )
+{
+	if(	disposing )
+        ReleaseDispatcher();
+}
+public void Dispose()
+{
+        Dispose( true );
+        GC.SuppressFinalize( this);
+}
+};
+}

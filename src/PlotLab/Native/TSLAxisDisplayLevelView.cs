@@ -1,0 +1,6 @@
+namespace Ixvotix.PlotLab.Native
+{
+    public class TSLAxisDisplayLevelView
+    {
+    }
+}

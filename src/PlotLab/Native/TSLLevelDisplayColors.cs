@@ -1,0 +1,8 @@
+namespace Ixvotix.PlotLab.Native
+{
+public class TSLLevelDisplayColors
+{
+}
+
+
+}

@@ -1,0 +1,666 @@
+using System;
+using System.ComponentModel.Design;
+using System.Drawing.Design;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Ixvotix.Basic;
+using Ixvotix.Constants;
+using Ixvotix.SignalLab;
+using Ixvotix.Types.Delegates;
+
+namespace Ixvotix.PlotLab
+{
+namespace Native
+{
+namespace SLScope
+{
+//---------------------------------------------------------------------------
+public class _PositionChangeEvent_ : _PositionChangeEventBase_
+{
+    /// <summary>
+    /// This holds a single handler per wrapper. Each AddReff call overwrites it, so the last
+    /// delegate registered is the one invoked for every callback from the control.
+    /// </summary>
+    protected PositionChangeEvent mCallBack;
+
+	/// <summary>
+	/// The owner is kept by the base class and is passed as the sender to the handler on every
+	/// callback.
+	/// </summary>
+	public _PositionChangeEvent_( object aOwner ) : base(aOwner)
+	{
+	}
+    //_>_DIRECTIVE_: MARSHALING RETURN
+    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
+//_>_IMPLEM
+	public override void Delegate(int P1, int P2, Ixvotix.Types.RealPoint P3, Ixvotix.Types.RealPoint P4)
+	{
+		PositionChangeEventArgs r = null;
+
+		// Only P2, P3 and P4 reach the handler; P1 is not forwarded. The args object is created
+		// fresh for each callback, so handlers cannot carry state between calls through it.
+		r = new PositionChangeEventArgs( P2, P3, P4 );
+		mCallBack( mOwner, r );
+	}
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void AddReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        PositionChangeEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+        // The callback is stored before the native registration is made, so a callback raised
+        // during AddReffInt already finds the handler set.
+        mCallBack = aDelegate;
+    //_>_DIRECTIVE_: API CALL
+        AddReffInt( aHandle, aEventName );
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void RemoveReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        PositionChangeEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	// The native registration is cleared only when the caller passes null. A non-null delegate
+    	// leaves both the registration and the stored callback as they are.
+    	if( aDelegate == null )
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+        }
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void CheckReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        PositionChangeEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	// A delegate that is null or has an empty invocation list leaves the native registration
+    	// untouched. Only a delegate with at least one target triggers a re-registration.
+    	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+            // The event is cleared before it is added again, so a repeated check re-registers the
+            // handler rather than adding a second registration for the same handle and event name.
+            // AddReff also replaces the stored callback with this delegate.
+            AddReff( aHandle, aEventName, aDelegate );
+        }
+    }
+}
+//---------------------------------------------------------------------------
+public class _ChannelDrawEvent_ : _ChannelDrawEventBase_
+{
+    protected ChannelDrawEvent mCallBack;
+
+	/// <summary>
+	/// The owner is kept by the base class and is passed as the sender of each channel draw event.
+	/// </summary>
+	public _ChannelDrawEvent_( object aOwner ) : base(aOwner)
+	{
+	}
+    //_>_DIRECTIVE_: MARSHALING RETURN
+    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
+//_>_IMPLEM
+	public override unsafe void Delegate(int P1, int P2, double* P3, int P4, [MarshalAs(UnmanagedType.U1)] bool P5)
+	{
+		ChannelDrawEventArgs r = null;
+
+		// P3 is a raw pointer into memory supplied by the native caller, and P4 is passed along
+		// with it. The args object receives the pointer itself, not a managed copy of the data.
+		r = new ChannelDrawEventArgs( P2, P3, P4, P5 );
+		mCallBack( mOwner, r );
+	}
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void AddReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ChannelDrawEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+        // The callback is stored before AddReffInt, so the handler is in place by the time the
+        // native side can call back.
+        mCallBack = aDelegate;
+    //_>_DIRECTIVE_: API CALL
+        AddReffInt( aHandle, aEventName );
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void RemoveReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ChannelDrawEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	if( aDelegate == null )
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+        }
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void CheckReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ChannelDrawEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	// Re-registration happens only when the delegate has at least one target in its invocation
+    	// list.
+    	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+            // The event is cleared first, so repeated checks do not stack native registrations for
+            // the same handle and event name.
+            AddReff( aHandle, aEventName, aDelegate );
+        }
+    }
+}
+//---------------------------------------------------------------------------
+public class _ChartItemClickEvent_ : _ChartItemClickEventBase_
+{
+    protected ChartItemClickEvent mCallBack;
+
+	public _ChartItemClickEvent_( object aOwner ) : base(aOwner)
+	{
+	}
+    //_>_DIRECTIVE_: MARSHALING RETURN
+    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
+//_>_IMPLEM
+	public override void Delegate(int P1, int P2, ref bool P3)
+	{
+		ChartItemClickEventArgs r = null;
+
+		r = new ChartItemClickEventArgs( P2, P3 );
+		mCallBack( mOwner, r );
+		// The native caller passed P3 by reference, so copying Handled back is how the handler's
+		// decision reaches the control. Without this line, a handler setting Handled would have no
+		// effect on the control.
+		P3 = r.Handled;
+	}
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void AddReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ChartItemClickEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+        mCallBack = aDelegate;
+    //_>_DIRECTIVE_: API CALL
+        AddReffInt( aHandle, aEventName );
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void RemoveReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ChartItemClickEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	if( aDelegate == null )
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+        }
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void CheckReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ChartItemClickEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+            AddReff( aHandle, aEventName, aDelegate );
+        }
+    }
+}
+//---------------------------------------------------------------------------
+public class _CustomStepEvent_ : _CustomStepEventBase_
+{
+    protected CustomStepEvent mCallBack;
+
+	public _CustomStepEvent_( object aOwner ) : base(aOwner)
+	{
+	}
+    //_>_DIRECTIVE_: MARSHALING RETURN
+    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
+//_>_IMPLEM
+	public override void Delegate(int P1, double P2, ref double P3, ref bool P4)
+	{
+		CustomStepEventArgs r = null;
+
+		// The current P3 and P4 are passed in as starting values. A handler that changes nothing
+		// therefore returns them unchanged.
+		r = new CustomStepEventArgs( P2, P3, P4 );
+		mCallBack( mOwner, r );
+		// P3 and P4 are by-reference values owned by the native caller. Step and Draw are written
+		// back after the handler runs, so the handler can replace the step value passed in and
+		// choose whether the step is drawn.
+		P3 = r.Step;
+		// Draw is written back after Step. Both values come from the same args object, so their
+		// order does not change the result.
+		P4 = r.Draw;
+	}
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void AddReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        CustomStepEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+        // This stores the handler before the native registration, in the same order as the other
+        // wrappers.
+        mCallBack = aDelegate;
+    //_>_DIRECTIVE_: API CALL
+        AddReffInt( aHandle, aEventName );
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void RemoveReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        CustomStepEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	if( aDelegate == null )
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+        }
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void CheckReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        CustomStepEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+            AddReff( aHandle, aEventName, aDelegate );
+        }
+    }
+}
+//---------------------------------------------------------------------------
+public class _ToolBarButtonClickEvent_ : _ToolBarButtonClickEventBase_
+{
+    protected ToolBarButtonClickEvent mCallBack;
+
+	public _ToolBarButtonClickEvent_( object aOwner ) : base(aOwner)
+	{
+	}
+    //_>_DIRECTIVE_: MARSHALING RETURN
+    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
+//_>_IMPLEM
+	public override void Delegate(int P1, ref bool P2)
+	{
+		ToolBarButtonClickEventArgs r = null;
+
+		// The incoming Handled state is passed to the handler, so it sees the value the control
+		// supplied.
+		r = new ToolBarButtonClickEventArgs( P2 );
+		mCallBack( mOwner, r );
+		// As with chart item clicks, Handled is the only value returned to the native side through
+		// the by-reference P2.
+		P2 = r.Handled;
+	}
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void AddReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ToolBarButtonClickEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+        mCallBack = aDelegate;
+    //_>_DIRECTIVE_: API CALL
+        AddReffInt( aHandle, aEventName );
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void RemoveReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ToolBarButtonClickEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	if( aDelegate == null )
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+        }
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void CheckReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ToolBarButtonClickEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+            AddReff( aHandle, aEventName, aDelegate );
+        }
+    }
+}
+//---------------------------------------------------------------------------
+public class _CustomAxisLabelEvent_ : _CustomAxisLabelEventBase_
+{
+    protected CustomAxisLabelEvent mCallBack;
+
+	public _CustomAxisLabelEvent_( object aOwner ) : base(aOwner)
+	{
+	}
+    //_>_DIRECTIVE_: MARSHALING RETURN
+    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
+//_>_IMPLEM
+	public override void Delegate(int P1, double P2, string P3)
+	{
+		CustomAxisLabelEventArgs r = null;
+
+		// The current label text is handed to the handler as the starting AxisLabel.
+		r = new CustomAxisLabelEventArgs( P2, P3 );
+		mCallBack( mOwner, r );
+		P3 = r.AxisLabel;
+	}
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void AddReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        CustomAxisLabelEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+        mCallBack = aDelegate;
+    //_>_DIRECTIVE_: API CALL
+        AddReffInt( aHandle, aEventName );
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void RemoveReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        CustomAxisLabelEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	if( aDelegate == null )
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+        }
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void CheckReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        CustomAxisLabelEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+            AddReff( aHandle, aEventName, aDelegate );
+        }
+    }
+}
+//---------------------------------------------------------------------------
+public class _ZoomChangedEvent_ : _ZoomChangedEventBase_
+{
+    protected ZoomChangedEvent mCallBack;
+
+	public _ZoomChangedEvent_( object aOwner ) : base(aOwner)
+	{
+	}
+    //_>_DIRECTIVE_: MARSHALING RETURN
+    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
+//_>_IMPLEM
+	public override void Delegate(int P1, Ixvotix.Types.ZoomOperation P2, Ixvotix.Types.RealRanges P3)
+	{
+		ZoomChangedEventArgs r = null;
+
+		// Only the zoom operation and the ranges are forwarded. Nothing is returned to the native
+		// caller.
+		r = new ZoomChangedEventArgs( P2, P3 );
+		mCallBack( mOwner, r );
+	}
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void AddReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ZoomChangedEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+        // The handler is stored before the native registration, so zoom callbacks find it already
+        // set.
+        mCallBack = aDelegate;
+    //_>_DIRECTIVE_: API CALL
+        AddReffInt( aHandle, aEventName );
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void RemoveReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ZoomChangedEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	if( aDelegate == null )
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+        }
+    }
+
+    public 
+    //_>_DIRECTIVE_: RETURNS VOID
+    void CheckReff(
+    //_>_DIRECTIVE_: OBJECT ONLY
+    //_>_DIRECTIVE_: INT, TO OBJECT
+        int aHandle, 
+    //_>_DIRECTIVE_: CHAR* TO STRING_
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+    //_>_DIRECTIVE_: CHAR* TO STRING
+        string aEventName,
+    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
+        ZoomChangedEvent aDelegate )
+    //_>_DIRECTIVE_: DELEGATE FORMATION
+    {
+    	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
+        {
+    //_>_DIRECTIVE_: API CALL
+            ClearReff( aHandle, aEventName );
+            // The event is cleared and then added again, keeping a single native registration for
+            // this handle and event name.
+            AddReff( aHandle, aEventName, aDelegate );
+        }
+    }
+}
+//---------------------------------------------------------------------------
+} // Ixvotix.PlotLab.Native.SLScope
+} // Ixvotix.PlotLab.Native
+} // Ixvotix.PlotLab
