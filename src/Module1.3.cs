@@ -870,7 +870,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* axu(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MarkerClickEvent_* r, uint s)
 	{
-		axv(r);
+		bao((bc*)(void*)r);
 		// Bit 0 selects whether the storage is released; other bits are ignored here.
 		if ((s & 1u) != 0u)
 		{
@@ -882,7 +882,7 @@ internal partial class Module1
 
 	internal unsafe static void* axy(Ixvotix.PlotLab.Native.SLScope._CALLBACK_EventHandler_* r, uint s)
 	{
-		axz(r);
+		DestroyEventHandlerRoot((EventHandlerRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -895,13 +895,13 @@ internal partial class Module1
 	{
 		// The native callback object and the wrapper share one address, so the pointer is
 		// reinterpreted directly before its managed delegate is looked up and invoked.
-		bd* pObject = (bd*)(void*)r;
-		bau(pObject).Delegate(P1);
+		EventHandlerRoot* pObject = (EventHandlerRoot*)(void*)r;
+		GetEventHandlerRoot(pObject).Delegate(P1);
 	}
 
 	internal unsafe static void* ayc(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MouseEventHandler_* r, uint s)
 	{
-		ayd(r);
+		DestroyMouseEventHandlerRoot((MouseEventHandlerRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -916,13 +916,13 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void aye(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MouseEventHandler_* r, int P1, int P2, byte P3, int P4, int P5)
 	{
-		be* pObject = (be*)(void*)r;
-		bax(pObject).Delegate(P1, (global::Vcl.MouseButton)P2, P3, P4, P5);
+		MouseEventHandlerRoot* pObject = (MouseEventHandlerRoot*)(void*)r;
+		GetMouseEventHandlerRoot(pObject).Delegate(P1, (global::Vcl.MouseButton)P2, P3, P4, P5);
 	}
 
 	internal unsafe static void* ayg(Ixvotix.PlotLab.Native.SLScope._CALLBACK_PositionChangeEvent_* r, uint s)
 	{
-		ayh(r);
+		DestroyPositionChangeEventRoot((PositionChangeEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -933,7 +933,7 @@ internal partial class Module1
 
 	internal unsafe static void* ayk(Ixvotix.PlotLab.Native.SLScope._CALLBACK_SampleDrawEvent_* r, uint s)
 	{
-		ayl(r);
+		DestroySampleDrawEventRoot((SampleDrawEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -944,7 +944,7 @@ internal partial class Module1
 
 	internal unsafe static void* ayo(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChannelDrawEvent_* r, uint s)
 	{
-		ayp(r);
+		DestroyChannelDrawEventRoot((ChannelDrawEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -959,13 +959,13 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ayq(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChannelDrawEvent_* r, int P1, int P2, double* P3, int P4, [MarshalAs(UnmanagedType.U1)] bool P5)
 	{
-		bh* pObject = (bh*)(void*)r;
-		bbg(pObject).Delegate(P1, P2, P3, P4, P5);
+		ChannelDrawEventRoot* pObject = (ChannelDrawEventRoot*)(void*)r;
+		GetChannelDrawEventRoot(pObject).Delegate(P1, P2, P3, P4, P5);
 	}
 
 	internal unsafe static void* ays(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChartItemClickEvent_* r, uint s)
 	{
-		ayt(r);
+		DestroyChartItemClickEventRoot((ChartItemClickEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -976,7 +976,7 @@ internal partial class Module1
 
 	internal unsafe static void* ayw(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomStepEvent_* r, uint s)
 	{
-		ayx(r);
+		DestroyCustomStepEventRoot((CustomStepEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -987,7 +987,7 @@ internal partial class Module1
 
 	internal unsafe static void* aza(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ToolBarButtonClickEvent_* r, uint s)
 	{
-		azb(r);
+		DestroyToolBarButtonClickEventRoot((ToolBarButtonClickEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -998,7 +998,7 @@ internal partial class Module1
 
 	internal unsafe static void* aze(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomAxisLabelEvent_* r, uint s)
 	{
-		azf(r);
+		DestroyCustomAxisLabelEventRoot((CustomAxisLabelEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -1013,16 +1013,16 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void azg(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomAxisLabelEvent_* r, int P1, double P2, sbyte** P3)
 	{
-		bl* pObject = (bl*)(void*)r;
+		CustomAxisLabelEventRoot* pObject = (CustomAxisLabelEventRoot*)(void*)r;
 		// Dereferenced without a null check, so the native side must always supply a valid string
 		// pointer.
 		sbyte* ptr = *P3;
-		bbs(pObject).Delegate(P1, P2, new string(ptr));
+		GetCustomAxisLabelEventRoot(pObject).Delegate(P1, P2, new string(ptr));
 	}
 
 	internal unsafe static void* azi(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChannelClickEvent_* r, uint s)
 	{
-		azj(r);
+		DestroyChannelClickEventRoot((ChannelClickEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -1033,7 +1033,7 @@ internal partial class Module1
 
 	internal unsafe static void* azm(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ZoomChangedEvent_* r, uint s)
 	{
-		azn(r);
+		DestroyZoomChangedEventRoot((ZoomChangedEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -1044,7 +1044,7 @@ internal partial class Module1
 
 	internal unsafe static void* azq(Ixvotix.PlotLab.Native.SLScope._CALLBACK_DataToolTipEvent_* r, uint s)
 	{
-		azr(r);
+		DestroyDataToolTipEventRoot((DataToolTipEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -1055,7 +1055,7 @@ internal partial class Module1
 
 	internal unsafe static void* azu(Ixvotix.PlotLab.Native.SLScope._CALLBACK_KeyEventHandler_* r, uint s)
 	{
-		azv(r);
+		DestroyKeyEventHandlerRoot((KeyEventHandlerRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -1066,7 +1066,7 @@ internal partial class Module1
 
 	internal unsafe static void* azy(Ixvotix.PlotLab.Native.SLScope._CALLBACK_KeyPressEventHandler_* r, uint s)
 	{
-		azz(r);
+		DestroyKeyPressEventHandlerRoot((KeyPressEventHandlerRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -1077,7 +1077,7 @@ internal partial class Module1
 
 	internal unsafe static void* bac(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MouseMoveEventHandler_* r, uint s)
 	{
-		bad(r);
+		DestroyMouseMoveEventHandlerRoot((MouseMoveEventHandlerRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -1088,13 +1088,13 @@ internal partial class Module1
 
 	internal unsafe static void bae(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MouseMoveEventHandler_* r, int P1, byte P2, int P3, int P4)
 	{
-		br* pObject = (br*)(void*)r;
-		bck(pObject).Delegate(P1, P2, P3, P4);
+		MouseMoveEventHandlerRoot* pObject = (MouseMoveEventHandlerRoot*)(void*)r;
+		GetMouseMoveEventHandlerRoot(pObject).Delegate(P1, P2, P3, P4);
 	}
 
 	internal unsafe static void* bag(Ixvotix.PlotLab.Native.SLScope._CALLBACK_OverChannelEvent_* r, uint s)
 	{
-		bah(r);
+		DestroyOverChannelEventRoot((OverChannelEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -1105,7 +1105,7 @@ internal partial class Module1
 
 	internal unsafe static void* bak(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomMouseLabelEvent_* r, uint s)
 	{
-		bal(r);
+		DestroyCustomMouseLabelEventRoot((CustomMouseLabelEventRoot*)(void*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
@@ -1120,9 +1120,9 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void bam(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomMouseLabelEvent_* r, int P1, double P2, double P3, sbyte** P4)
 	{
-		bt* pObject = (bt*)(void*)r;
+		CustomMouseLabelEventRoot* pObject = (CustomMouseLabelEventRoot*)(void*)r;
 		sbyte* ptr = *P4;
-		bcq(pObject).Delegate(P1, P2, P3, new string(ptr));
+		GetCustomMouseLabelEventRoot(pObject).Delegate(P1, P2, P3, new string(ptr));
 	}
 
 	internal unsafe static bc* ban(bc* r, Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_ t)

@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Forms;
 using Vcl;
-using Ixvotix.PlotLab.Native;
+using SLScope = Ixvotix.PlotLab.Native.SLScope;
 using Ixvotix.PlotLab.Native.Call;
 using Ixvotix.PlotLab;
 

@@ -512,7 +512,7 @@ internal static unsafe int VCL_Ixvotix_PlotLab_SLLevelDisplay_AddTSLBasicLevelDi
 /// </summary>
 internal static unsafe void* VCL_Ixvotix_PlotLab_SLLevelDisplay_CALLBACKRelease_CustomAxisLabelEvent_(Ixvotix.PlotLab.Native.SLLevelDisplay._CALLBACK_CustomAxisLabelEvent_* p0, uint p1)
 {
-	VCL_Ixvotix_PlotLab_SLLevelDisplay_CALLBACKReleaseInVCL_CustomAxisLabelEvent_(p0);
+	VCL_Ixvotix_PlotLab_SLLevelDisplay_CALLBACKRelease_CustomAxisLabelEvent_(p0);
 	if ( ( p1 & 1 ) != 0 )
 	{
 		delete( p0 );

@@ -3,10 +3,7 @@ using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Ixvotix.Basic;
-using Ixvotix.Constants;
 using Ixvotix.SignalLab;
-using Ixvotix.Types.Delegates;
 
 namespace Ixvotix.PlotLab
 {
@@ -33,7 +30,7 @@ public class _PositionChangeEvent_ : _PositionChangeEventBase_
     //_>_DIRECTIVE_: MARSHALING RETURN
     //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
 //_>_IMPLEM
-	public override void Delegate(int P1, int P2, Ixvotix.Types.RealPoint P3, Ixvotix.Types.RealPoint P4)
+	public override void Delegate(int P1, int P2, RealPoint P3, RealPoint P4)
 	{
 		PositionChangeEventArgs r = null;
 
@@ -581,7 +578,7 @@ public class _ZoomChangedEvent_ : _ZoomChangedEventBase_
     //_>_DIRECTIVE_: MARSHALING RETURN
     //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
 //_>_IMPLEM
-	public override void Delegate(int P1, Ixvotix.Types.ZoomOperation P2, Ixvotix.Types.RealRanges P3)
+	public override void Delegate(int P1, ZoomOperation P2, RealRanges P3)
 	{
 		ZoomChangedEventArgs r = null;
 

@@ -14,7 +14,7 @@ public class TSLLevelAxis
 	/// </summary>
 	public unsafe static void SetNewTickText( int Instance, String Value )
 	{
-	        sbyte* ntsValue = Module1.ajr(Value);
+	        sbyte* ntsValue = Module1.ToAnsiString(Value);
             Module1.bmb(Instance, ntsValue);
             // The buffer is freed only after the native call returns, so the native side must not
             // keep the pointer.

@@ -1,6 +1,5 @@
 using System;
 using Ixvotix.PlotLab.Native;
-using Ixvotix.PlotLab.Native.Systel;
 
 namespace Ixvotix.PlotLab.Native.SLScope {
 
