@@ -1,0 +1,11 @@
+namespace Ixvotix.PlotLab.Native.SLScope
+{
+    /// <summary>
+    /// The native callback object of the ChannelClickEvent event. Its first slot is the event's root, the GC
+    /// handle of the adapter that the invoke function calls.
+    /// </summary>
+    public struct _CALLBACK_ChannelClickEvent_
+    {
+        internal global::ChannelClickEventRoot Root;
+    }
+}

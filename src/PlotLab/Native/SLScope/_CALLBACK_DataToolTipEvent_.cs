@@ -1,0 +1,11 @@
+namespace Ixvotix.PlotLab.Native.SLScope
+{
+    /// <summary>
+    /// The native callback object of the DataToolTipEvent event. Its first slot is the event's root, the GC
+    /// handle of the adapter that the invoke function calls.
+    /// </summary>
+    public struct _CALLBACK_DataToolTipEvent_
+    {
+        internal global::DataToolTipEventRoot Root;
+    }
+}

@@ -1,0 +1,13 @@
+namespace b
+{
+    /// <summary>
+    /// How far one stage of the module's start has come.
+    /// </summary>
+    internal class Progress
+    {
+        internal enum State
+        {
+            NoChanges
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace b
+{
+    /// <summary>
+    /// One int slot holding a GC handle to a message (AllocateHandle, SetHandleMessage,
+    /// GetHandleMessage, FreeHandle).
+    /// </summary>
+    internal struct e
+    {
+        internal int Handle;
+    }
+}
