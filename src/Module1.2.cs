@@ -1386,4 +1386,172 @@ internal partial class Module1
     	return r;
 	}
 	
+
+	// Lookups of base classes that this part of the program does not hold: a direct lookup, then 0.
+	internal static unsafe int aka( sbyte *function_name ) 
+	{
+	    
+        int r;
+		
+        int FuncLibHandle = VCL_GetFunction( ajp(), function_name );
+        if( FuncLibHandle != 0 )
+            r = FuncLibHandle;
+		else
+	    {
+			r = 0;
+        } 
+
+    	return r;
+	}
+
+	internal static unsafe int akd( sbyte *function_name ) 
+	{
+	    
+        int r;
+		
+        int FuncLibHandle = VCL_GetFunction( ajp(), function_name );
+        if( FuncLibHandle != 0 )
+            r = FuncLibHandle;
+		else
+	    {
+			r = 0;
+        } 
+
+    	return r;
+	}
+
+	internal static unsafe int ajx( sbyte *function_name ) 
+	{
+	    
+        int r;
+		
+        int FuncLibHandle = VCL_GetFunction( ajp(), function_name );
+        if( FuncLibHandle != 0 )
+            r = FuncLibHandle;
+		else
+	    {
+			r = 0;
+        } 
+
+    	return r;
+	}
+
+	internal static unsafe int aju( sbyte *function_name ) 
+	{
+	    
+        int r;
+		
+        int FuncLibHandle = VCL_GetFunction( ajp(), function_name );
+        if( FuncLibHandle != 0 )
+            r = FuncLibHandle;
+		else
+	    {
+			r = 0;
+        } 
+
+    	return r;
+	}
+
+	internal static unsafe int amf( sbyte *function_name ) 
+	{
+	    
+        int r;
+		
+        int FuncLibHandle = VCL_GetFunction( ajp(), function_name );
+        if( FuncLibHandle != 0 )
+            r = FuncLibHandle;
+		else
+	    {
+			r = 0;
+        } 
+
+    	return r;
+	}
+
+	// Bridges to the engine: each resolves its function through its class lookup and calls it on Instance.
+	internal static unsafe int bhh(int Instance) { return InvokeNative<int>(&ank, "GetSecondChannelIndex", Instance); }
+	internal static unsafe void bhi(int Instance, int AValue) { InvokeNative(&ank, "SetSecondChannelIndex", Instance, AValue); }
+	internal static unsafe int bhj(int Instance) { return InvokeNative<int>(&ank, "GetFirstChannelIndex", Instance); }
+	internal static unsafe void bhk(int Instance, int AValue) { InvokeNative(&ank, "SetFirstChannelIndex", Instance, AValue); }
+	internal static unsafe bool bhl(int Instance) { return InvokeNative<bool>(&ank, "GetVC_IsDynamic", Instance); }
+	internal static unsafe int bhm(int Instance) { return InvokeNative<int>(&ann, "GetYAxisIndex", Instance); }
+	internal static unsafe void bhn(int Instance, int AValue) { InvokeNative(&ann, "SetYAxisIndex", Instance, AValue); }
+	internal static unsafe int bho(int Instance) { return InvokeNative<int>(&ann, "GetXAxisIndex", Instance); }
+	internal static unsafe void bhp(int Instance, int AValue) { InvokeNative(&ann, "SetXAxisIndex", Instance, AValue); }
+	internal static unsafe int bhq(int Instance) { return InvokeNative<int>(&ann, "GetVC_CursorLinks", Instance); }
+	internal static unsafe bool bhr(int Instance) { return InvokeNative<bool>(&ann, "GetVC_IsDynamic", Instance); }
+	internal static unsafe void* bhs(int Instance, double YValue) { return (void*)InvokeNative<System.IntPtr>(&aoi, "NET_GetXPointsAtValue", Instance, YValue); }
+	internal static unsafe void* bht(int Instance, double XValue) { return (void*)InvokeNative<System.IntPtr>(&aoi, "NET_GetYPointsAtValue", Instance, XValue); }
+	internal static unsafe int bhu(int Instance, void* PArray) { return InvokeNative<int>(&aoi, "NET_GetArrayLength", Instance, (System.IntPtr)PArray); }
+	internal static unsafe double* bhv(int Instance, void* PArray) { return (double*)InvokeNative<System.IntPtr>(&aoi, "NET_GetArray", Instance, (System.IntPtr)PArray); }
+	internal static unsafe void bhw(int Instance, void* PArray, double* ARealArray) { InvokeNative(&aoi, "NET_PopulateArray", Instance, (System.IntPtr)PArray, (System.IntPtr)ARealArray); }
+	internal static unsafe void bhx(int Instance, void* PArray) { InvokeNative(&aoi, "NET_DestroyArray", Instance, (System.IntPtr)PArray); }
+	internal static unsafe int bhy(int Instance) { return InvokeNative<int>(&aoi, "GetYAxisIndex", Instance); }
+	internal static unsafe void bhz(int Instance, int AValue) { InvokeNative(&aoi, "SetYAxisIndex", Instance, AValue); }
+	internal static unsafe int bia(int Instance) { return InvokeNative<int>(&aoi, "GetXAxisIndex", Instance); }
+	internal static unsafe void bib(int Instance, int AValue) { InvokeNative(&aoi, "SetXAxisIndex", Instance, AValue); }
+	internal static unsafe void bic(int Instance, Ixvotix.SignalLab.VclStruct.TSLIntegerVCInterfaceProxy* ABuffer) { InvokeNative(&aor, "SetYData", Instance, (System.IntPtr)ABuffer); }
+	internal static unsafe void bic(int Instance, Ixvotix.SignalLab.VclStruct.TSLRealVCInterfaceProxy* ABuffer) { InvokeNative(&aor, "SetYData", Instance, (System.IntPtr)ABuffer); }
+	internal static unsafe void bic(int Instance, double* ABuffer, uint ASize) { InvokeNative(&aor, "SetYData___DoubleBuffer", Instance, (System.IntPtr)ABuffer, ASize); }
+	internal static unsafe void bic(int Instance, float* ABuffer, uint ASize) { InvokeNative(&aor, "SetYData___FloatBuffer", Instance, (System.IntPtr)ABuffer, ASize); }
+	internal static unsafe void bic(int Instance, int* ABuffer, uint ASize) { InvokeNative(&aor, "SetYData___IntBuffer", Instance, (System.IntPtr)ABuffer, ASize); }
+	internal static unsafe void bic(int Instance, uint* ABuffer, uint ASize) { InvokeNative(&aor, "SetYData___UIntBuffer", Instance, (System.IntPtr)ABuffer, ASize); }
+	internal static unsafe void bic(int Instance, short* ABuffer, uint ASize) { InvokeNative(&aor, "SetYData___ShortBuffer", Instance, (System.IntPtr)ABuffer, ASize); }
+	internal static unsafe void bic(int Instance, ushort* ABuffer, uint ASize) { InvokeNative(&aor, "SetYData___UShortBuffer", Instance, (System.IntPtr)ABuffer, ASize); }
+	internal static unsafe void bid(int Instance, Ixvotix.SignalLab.VclStruct.TSLIntegerVCInterfaceProxy* XBufer, Ixvotix.SignalLab.VclStruct.TSLIntegerVCInterfaceProxy* YBufer) { InvokeNative(&aor, "SetXYData", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer); }
+	internal static unsafe void bid(int Instance, Ixvotix.SignalLab.VclStruct.TSLRealVCInterfaceProxy* XBufer, Ixvotix.SignalLab.VclStruct.TSLRealVCInterfaceProxy* YBufer) { InvokeNative(&aor, "SetXYData", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer); }
+	internal static unsafe void bid(int Instance, double* XBufer, double* YBufer, uint ASize) { InvokeNative(&aor, "SetXYData___DoubleBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize); }
+	internal static unsafe void bid(int Instance, float* XBufer, float* YBufer, uint ASize) { InvokeNative(&aor, "SetXYData___FloatBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize); }
+	internal static unsafe void bid(int Instance, int* XBufer, int* YBufer, uint ASize) { InvokeNative(&aor, "SetXYData___IntBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize); }
+	internal static unsafe void bid(int Instance, uint* XBufer, uint* YBufer, uint ASize) { InvokeNative(&aor, "SetXYData___UIntBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize); }
+	internal static unsafe void bid(int Instance, short* XBufer, short* YBufer, uint ASize) { InvokeNative(&aor, "SetXYData___ShortBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize); }
+	internal static unsafe void bid(int Instance, ushort* XBufer, ushort* YBufer, uint ASize) { InvokeNative(&aor, "SetXYData___UShortBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize); }
+	internal static unsafe void bie(int Instance, Ixvotix.SignalLab.VclStruct.TSLIntegerVCInterfaceProxy* ABuffer, bool ASeparate) { InvokeNative(&aor, "AddYData", Instance, (System.IntPtr)ABuffer, ASeparate); }
+	internal static unsafe void bie(int Instance, Ixvotix.SignalLab.VclStruct.TSLIntegerVCInterfaceProxy* ABuffer) { InvokeNative(&aor, "AddYData", Instance, (System.IntPtr)ABuffer); }
+	internal static unsafe void bie(int Instance, Ixvotix.SignalLab.VclStruct.TSLRealVCInterfaceProxy* ABuffer, bool ASeparate) { InvokeNative(&aor, "AddYData", Instance, (System.IntPtr)ABuffer, ASeparate); }
+	internal static unsafe void bie(int Instance, Ixvotix.SignalLab.VclStruct.TSLRealVCInterfaceProxy* ABuffer) { InvokeNative(&aor, "AddYData", Instance, (System.IntPtr)ABuffer); }
+	internal static unsafe void bie(int Instance, double* ABuffer, uint ASize, bool ASeparate) { InvokeNative(&aor, "AddYData___DoubleBuffer", Instance, (System.IntPtr)ABuffer, ASize, ASeparate); }
+	internal static unsafe void bie(int Instance, float* ABuffer, uint ASize, bool ASeparate) { InvokeNative(&aor, "AddYData___FloatBuffer", Instance, (System.IntPtr)ABuffer, ASize, ASeparate); }
+	internal static unsafe void bie(int Instance, int* ABuffer, uint ASize, bool ASeparate) { InvokeNative(&aor, "AddYData___IntBuffer", Instance, (System.IntPtr)ABuffer, ASize, ASeparate); }
+	internal static unsafe void bie(int Instance, uint* ABuffer, uint ASize, bool ASeparate) { InvokeNative(&aor, "AddYData___UIntBuffer", Instance, (System.IntPtr)ABuffer, ASize, ASeparate); }
+	internal static unsafe void bie(int Instance, short* ABuffer, uint ASize, bool ASeparate) { InvokeNative(&aor, "AddYData___ShortBuffer", Instance, (System.IntPtr)ABuffer, ASize, ASeparate); }
+	internal static unsafe void bie(int Instance, ushort* ABuffer, int ASize, bool ASeparate) { InvokeNative(&aor, "AddYData___UShortBuffer", Instance, (System.IntPtr)ABuffer, ASize, ASeparate); }
+	internal static unsafe void bif(int Instance, Ixvotix.SignalLab.VclStruct.TSLIntegerVCInterfaceProxy* XBufer, Ixvotix.SignalLab.VclStruct.TSLIntegerVCInterfaceProxy* YBufer, bool ASeparate) { InvokeNative(&aor, "AddXYData", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASeparate); }
+	internal static unsafe void bif(int Instance, Ixvotix.SignalLab.VclStruct.TSLIntegerVCInterfaceProxy* XBufer, Ixvotix.SignalLab.VclStruct.TSLIntegerVCInterfaceProxy* YBufer) { InvokeNative(&aor, "AddXYData", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer); }
+	internal static unsafe void bif(int Instance, Ixvotix.SignalLab.VclStruct.TSLRealVCInterfaceProxy* XBufer, Ixvotix.SignalLab.VclStruct.TSLRealVCInterfaceProxy* YBufer, bool ASeparate) { InvokeNative(&aor, "AddXYData", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASeparate); }
+	internal static unsafe void bif(int Instance, Ixvotix.SignalLab.VclStruct.TSLRealVCInterfaceProxy* XBufer, Ixvotix.SignalLab.VclStruct.TSLRealVCInterfaceProxy* YBufer) { InvokeNative(&aor, "AddXYData", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer); }
+	internal static unsafe void bif(int Instance, double* XBufer, double* YBufer, uint ASize, bool ASeparate) { InvokeNative(&aor, "AddXYData___DoubleBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize, ASeparate); }
+	internal static unsafe void bif(int Instance, float* XBufer, float* YBufer, uint ASize, bool ASeparate) { InvokeNative(&aor, "AddXYData___FloatBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize, ASeparate); }
+	internal static unsafe void bif(int Instance, int* XBufer, int* YBufer, uint ASize, bool ASeparate) { InvokeNative(&aor, "AddXYData___IntBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize, ASeparate); }
+	internal static unsafe void bif(int Instance, uint* XBufer, uint* YBufer, uint ASize, bool ASeparate) { InvokeNative(&aor, "AddXYData___UIntBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize, ASeparate); }
+	internal static unsafe void bif(int Instance, short* XBufer, short* YBufer, uint ASize, bool ASeparate) { InvokeNative(&aor, "AddXYData___ShortBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize, ASeparate); }
+	internal static unsafe void bif(int Instance, ushort* XBufer, ushort* YBufer, uint ASize, bool ASeparate) { InvokeNative(&aor, "AddXYData___UShortBuffer", Instance, (System.IntPtr)XBufer, (System.IntPtr)YBufer, ASize, ASeparate); }
+	internal static unsafe void big(int Instance) { InvokeNative(&aor, "Clear", Instance); }
+	internal static unsafe void bih(int Instance, double AValue, bool ASeparate) { InvokeNative(&aor, "AddYPoint", Instance, AValue, ASeparate); }
+	internal static unsafe void bih(int Instance, double AValue) { InvokeNative(&aor, "AddYPoint", Instance, AValue); }
+	internal static unsafe void bii(int Instance, double XValue, double YValue, bool ASeparate) { InvokeNative(&aor, "AddXYPoint", Instance, XValue, YValue, ASeparate); }
+	internal static unsafe void bii(int Instance, double XValue, double YValue) { InvokeNative(&aor, "AddXYPoint", Instance, XValue, YValue); }
+	internal static unsafe int bij(int Instance) { return InvokeNative<int>(&aor, "GetSize", Instance); }
+	internal static unsafe void bik(int Instance, double* ABuffer) { InvokeNative(&aor, "GetXData", Instance, (System.IntPtr)ABuffer); }
+	internal static unsafe void bil(int Instance, double* ABuffer) { InvokeNative(&aor, "GetYData", Instance, (System.IntPtr)ABuffer); }
+	internal static unsafe void bim(int Instance, double* XBuffer, double* YBuffer) { InvokeNative(&aor, "GetXYData", Instance, (System.IntPtr)XBuffer, (System.IntPtr)YBuffer); }
+	internal static unsafe int bin(int Instance) { return InvokeNative<int>(&aor, "GetDrawSize", Instance); }
+	internal static unsafe void bio(int Instance, double* ABuffer) { InvokeNative(&aor, "GetDrawXData", Instance, (System.IntPtr)ABuffer); }
+	internal static unsafe void bip(int Instance, double* ABuffer) { InvokeNative(&aor, "GetDrawYData", Instance, (System.IntPtr)ABuffer); }
+	internal static unsafe void biq(int Instance, double* XBuffer, double* YBuffer) { InvokeNative(&aor, "GetDrawXYData", Instance, (System.IntPtr)XBuffer, (System.IntPtr)YBuffer); }
+	internal static unsafe double bir(int Instance) { return InvokeNative<double>(&aor, "GetSampleRate", Instance); }
+	internal static unsafe void bis(int Instance, double AValue) { InvokeNative(&aor, "SetSampleRate", Instance, AValue); }
+	internal static unsafe void bit(int Instance, int AValue) { InvokeNative(&aou, "SetDrawMarkers", Instance, AValue); }
+	internal static unsafe int biu(int Instance) { return InvokeNative<int>(&aou, "GetVC_DrawMarkers", Instance); }
+	internal static unsafe int biv(int Instance) { return InvokeNative<int>(&aou, "GetVC_Data", Instance); }
+	internal static unsafe int biw(int Instance) { return InvokeNative<int>(&apa, "GetHeightProp", Instance); }
+	internal static unsafe int bix(int Instance) { return InvokeNative<int>(&apa, "GetWidthProp", Instance); }
+	internal static unsafe int biy(int Instance) { return InvokeNative<int>(&apa, "GetTopProp", Instance); }
+	internal static unsafe int biz(int Instance) { return InvokeNative<int>(&apa, "GetLeftProp", Instance); }
+	internal static unsafe void bja(int Instance, sbyte* tmpAValue) { InvokeNative(&ass, "SetTickText", Instance, (System.IntPtr)tmpAValue); }
+	internal static unsafe double bjb(int Instance) { return InvokeNative<double>(&ass, "GetCurrentMax", Instance); }
+	internal static unsafe double bjc(int Instance) { return InvokeNative<double>(&ass, "GetCurrentMin", Instance); }
+	internal static unsafe double bjd(int Instance) { return InvokeNative<double>(&ass, "GetScaleZoomedTickRange", Instance); }
+	internal static unsafe double bje(int Instance) { return InvokeNative<double>(&ass, "GetDataZoomedRange", Instance); }
+	internal static unsafe int bjf(int Instance) { return InvokeNative<int>(&ass, "GetVC_AssociatedChannels", Instance); }
 }

@@ -931,6 +931,12 @@ internal partial class Module1
 		return result;
 	}
 
+	internal unsafe static void ayi(Ixvotix.PlotLab.Native.SLScope._CALLBACK_PositionChangeEvent_* r, int P1, int P2, double* P3, double* P4)
+	{
+		PositionChangeEventRoot* pObject = (PositionChangeEventRoot*)(void*)r;
+		GetPositionChangeEventRoot(pObject).Delegate(P1, P2, new Ixvotix.PlotLab.RealPoint(P3), new Ixvotix.PlotLab.RealPoint(P4));
+	}
+
 	internal unsafe static void* ayk(Ixvotix.PlotLab.Native.SLScope._CALLBACK_SampleDrawEvent_* r, uint s)
 	{
 		DestroySampleDrawEventRoot((SampleDrawEventRoot*)(void*)r);
@@ -974,6 +980,12 @@ internal partial class Module1
 		return result;
 	}
 
+	internal unsafe static void ayu(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChartItemClickEvent_* r, int P1, int P2, bool* P3)
+	{
+		ChartItemClickEventRoot* pObject = (ChartItemClickEventRoot*)(void*)r;
+		GetChartItemClickEventRoot(pObject).Delegate(P1, P2, ref *P3);
+	}
+
 	internal unsafe static void* ayw(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomStepEvent_* r, uint s)
 	{
 		DestroyCustomStepEventRoot((CustomStepEventRoot*)(void*)r);
@@ -985,6 +997,12 @@ internal partial class Module1
 		return result;
 	}
 
+	internal unsafe static void ayy(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomStepEvent_* r, int P1, double P2, double* P3, bool* P4)
+	{
+		CustomStepEventRoot* pObject = (CustomStepEventRoot*)(void*)r;
+		GetCustomStepEventRoot(pObject).Delegate(P1, P2, ref *P3, ref *P4);
+	}
+
 	internal unsafe static void* aza(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ToolBarButtonClickEvent_* r, uint s)
 	{
 		DestroyToolBarButtonClickEventRoot((ToolBarButtonClickEventRoot*)(void*)r);
@@ -994,6 +1012,12 @@ internal partial class Module1
 		}
 		void* result = r;
 		return result;
+	}
+
+	internal unsafe static void azc(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ToolBarButtonClickEvent_* r, int P1, bool* P2)
+	{
+		ToolBarButtonClickEventRoot* pObject = (ToolBarButtonClickEventRoot*)(void*)r;
+		GetToolBarButtonClickEventRoot(pObject).Delegate(P1, ref *P2);
 	}
 
 	internal unsafe static void* aze(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomAxisLabelEvent_* r, uint s)
@@ -1040,6 +1064,12 @@ internal partial class Module1
 		}
 		void* result = r;
 		return result;
+	}
+
+	internal unsafe static void azo(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ZoomChangedEvent_* r, int P1, int P2, double* P3)
+	{
+		ZoomChangedEventRoot* pObject = (ZoomChangedEventRoot*)(void*)r;
+		GetZoomChangedEventRoot(pObject).Delegate(P1, (Ixvotix.PlotLab.ZoomOperation)P2, new Ixvotix.PlotLab.RealRanges(P3));
 	}
 
 	internal unsafe static void* azq(Ixvotix.PlotLab.Native.SLScope._CALLBACK_DataToolTipEvent_* r, uint s)
@@ -1125,6 +1155,32 @@ internal partial class Module1
 		GetCustomMouseLabelEventRoot(pObject).Delegate(P1, P2, P3, new string(ptr));
 	}
 
+	/// <summary>
+	/// Frees the memory of a callback object that AddReffInt allocated.
+	/// </summary>
+	internal unsafe static void delete(void* p)
+	{
+		Marshal.FreeHGlobal((IntPtr)p);
+	}
+
+	// FreeCallback releases a callback object through its release function: the root is destroyed
+	// and the memory deleted.
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_PositionChangeEvent_* p) { ayg(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_SampleDrawEvent_* p) { ayk(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChannelDrawEvent_* p) { ayo(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChartItemClickEvent_* p) { ays(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomStepEvent_* p) { ayw(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ToolBarButtonClickEvent_* p) { aza(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomAxisLabelEvent_* p) { aze(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChannelClickEvent_* p) { azi(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ZoomChangedEvent_* p) { azm(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_DataToolTipEvent_* p) { azq(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_KeyEventHandler_* p) { azu(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_KeyPressEventHandler_* p) { azy(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MouseMoveEventHandler_* p) { bac(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_OverChannelEvent_* p) { bag(p, 1u); }
+	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomMouseLabelEvent_* p) { bak(p, 1u); }
+
 	internal unsafe static bc* ban(bc* r, Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_ t)
 	{
 		// Pins the managed handler behind a GCHandle so native code can hold it; the handle is
@@ -1173,4 +1229,77 @@ internal partial class Module1
 		result = (Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_)gcHandle.Target;
 		return result;
 	}
+
+	// Lookups of base classes that this part of the program does not hold: a direct lookup, then 0.
+	internal unsafe static int blb(sbyte* function_name)
+	{
+		int result;
+		int num = VCL_GetFunction(ajp(), function_name);
+		if (num != 0)
+		{
+			result = num;
+		}
+		else
+		{
+			result = 0;
+		}
+		return result;
+	}
+
+	// Bridges to the engine: each resolves its function through its class lookup and calls it on Instance.
+	internal unsafe static double mblDisplayAxisZoom_Set_GetMax(int Instance) { return InvokeNative<double>(&avp, "GetMax", Instance); }
+	internal unsafe static double mblDisplayAxisZoom_Set_GetMin(int Instance) { return InvokeNative<double>(&avp, "GetMin", Instance); }
+	internal unsafe static bool mblDisplayAxisZoom_Set_GetIsZoomed(int Instance) { return InvokeNative<bool>(&avp, "GetIsZoomed", Instance); }
+	internal unsafe static void mblBasicScopeXAxis_Set_ZoomBy(int Instance, double AValue, bool SaveHistory) { InvokeNative(&avs, "ZoomBy", Instance, AValue, SaveHistory); }
+	internal unsafe static void mblBasicScopeXAxis_Set_ZoomBy(int Instance, double AValue) { InvokeNative(&avs, "ZoomBy", Instance, AValue); }
+	internal unsafe static void mblBasicScopeXAxis_Set_ZoomTo(int Instance, double AMin, double AMax, bool SaveHistory) { InvokeNative(&avs, "ZoomTo", Instance, AMin, AMax, SaveHistory); }
+	internal unsafe static void mblBasicScopeXAxis_Set_ZoomTo(int Instance, double AMin, double AMax) { InvokeNative(&avs, "ZoomTo", Instance, AMin, AMax); }
+	internal unsafe static void mblBasicScopeXAxis_Set_ZoomToData(int Instance, double AMin, double AMax, bool SaveHistory) { InvokeNative(&avs, "ZoomToData", Instance, AMin, AMax, SaveHistory); }
+	internal unsafe static void mblBasicScopeXAxis_Set_ZoomToData(int Instance, double AMin, double AMax) { InvokeNative(&avs, "ZoomToData", Instance, AMin, AMax); }
+	internal unsafe static void mblDataDisplay_Set_SetToolTipText(int Instance, sbyte* FileName) { InvokeNative(&awk, "SetToolTipText", Instance, (IntPtr)FileName); }
+	internal unsafe static int mblDataDisplay_Get_GetToolTipText(int Instance) { return InvokeNative<int>(&awk, "GetToolTipText", Instance); }
+	internal unsafe static void mblDataDisplay_Set_InvalidateRefresh(int Instance) { InvokeNative(&awk, "InvalidateRefresh", Instance); }
+	internal unsafe static void mblDataDisplay_Set_PostRefresh(int Instance) { InvokeNative(&awk, "PostRefresh", Instance); }
+	internal unsafe static void mblDataDisplay_Set_RefreshView(int Instance) { InvokeNative(&awk, "RefreshView", Instance); }
+	internal unsafe static void mblDataDisplay_Set_Print(int Instance) { InvokeNative(&awk, "Print", Instance); }
+	internal unsafe static void mblDataDisplay_Set_CopyToClipboard(int Instance) { InvokeNative(&awk, "CopyToClipboard", Instance); }
+	internal unsafe static void mblDataDisplay_Set_SaveToBitmap(int Instance, sbyte* FileName) { InvokeNative(&awk, "SaveToBitmap", Instance, (IntPtr)FileName); }
+	internal unsafe static void mblDataDisplay_Set_SaveToJpeg(int Instance, sbyte* FileName) { InvokeNative(&awk, "SaveToJpeg", Instance, (IntPtr)FileName); }
+	internal unsafe static void mblDataDisplay_Set_ZoomOff(int Instance) { InvokeNative(&awk, "ZoomOff", Instance); }
+	internal unsafe static void mblDataDisplay_Set_ZoomBy(int Instance, double XValue, double YValue, bool SaveHistory) { InvokeNative(&awk, "ZoomBy", Instance, XValue, YValue, SaveHistory); }
+	internal unsafe static void mblDataDisplay_Set_ZoomBy(int Instance, double XValue, double YValue) { InvokeNative(&awk, "ZoomBy", Instance, XValue, YValue); }
+	internal unsafe static void mblDataDisplay_Set_ZoomBy(int Instance, double AValue, bool SaveHistory) { InvokeNative(&awk, "ZoomBy", Instance, AValue, SaveHistory); }
+	internal unsafe static void mblDataDisplay_Set_ZoomBy(int Instance, double AValue) { InvokeNative(&awk, "ZoomBy", Instance, AValue); }
+	internal unsafe static void mblDataDisplay_Set_ZoomTo(int Instance, double XMin, double XMax, double YMin, double YMax, bool SaveHistory) { InvokeNative(&awk, "ZoomTo", Instance, XMin, XMax, YMin, YMax, SaveHistory); }
+	internal unsafe static void mblDataDisplay_Set_ZoomTo(int Instance, double XMin, double XMax, double YMin, double YMax) { InvokeNative(&awk, "ZoomTo", Instance, XMin, XMax, YMin, YMax); }
+	internal unsafe static void mblDataDisplay_Set_ZoomToData(int Instance, double XMin, double XMax, double YMin, double YMax, bool SaveHistory) { InvokeNative(&awk, "ZoomToData", Instance, XMin, XMax, YMin, YMax, SaveHistory); }
+	internal unsafe static void mblDataDisplay_Set_ZoomToData(int Instance, double XMin, double XMax, double YMin, double YMax) { InvokeNative(&awk, "ZoomToData", Instance, XMin, XMax, YMin, YMax); }
+	internal unsafe static void mblDataDisplay_Set_UndoZoom(int Instance) { InvokeNative(&awk, "UndoZoom", Instance); }
+	internal unsafe static void mblDataDisplay_Set_RedoZoom(int Instance) { InvokeNative(&awk, "RedoZoom", Instance); }
+	internal unsafe static void mblDataDisplay_Set_ClearZoomUndo(int Instance) { InvokeNative(&awk, "ClearZoomUndo", Instance); }
+	internal unsafe static bool mblDataDisplay_Set_GetCanRedoZoom(int Instance) { return InvokeNative<bool>(&awk, "GetCanRedoZoom", Instance); }
+	internal unsafe static bool mblDataDisplay_Set_GetCanUndoZoom(int Instance) { return InvokeNative<bool>(&awk, "GetCanUndoZoom", Instance); }
+	internal unsafe static bool mblDataDisplay_Set_GetCanZoomOut(int Instance) { return InvokeNative<bool>(&awk, "GetCanZoomOut", Instance); }
+	internal unsafe static bool mblDataDisplay_Set_GetCanZoomIn(int Instance) { return InvokeNative<bool>(&awk, "GetCanZoomIn", Instance); }
+	internal unsafe static void mblDataDisplay_Set_SetHold(int Instance, bool AValue) { InvokeNative(&awk, "SetHold", Instance, AValue); }
+	internal unsafe static bool mblDataDisplay_Set_GetVC_Hold(int Instance) { return InvokeNative<bool>(&awk, "GetVC_Hold", Instance); }
+	internal unsafe static double mblDisplayZoom_Set_GetYMax(int Instance) { return InvokeNative<double>(&axa, "GetYMax", Instance); }
+	internal unsafe static double mblDisplayZoom_Set_GetYMin(int Instance) { return InvokeNative<double>(&axa, "GetYMin", Instance); }
+	internal unsafe static double mblDisplayZoom_Set_GetXMax(int Instance) { return InvokeNative<double>(&axa, "GetXMax", Instance); }
+	internal unsafe static double mblDisplayZoom_Set_GetXMin(int Instance) { return InvokeNative<double>(&axa, "GetXMin", Instance); }
+	internal unsafe static bool mblDisplayZoom_Set_GetIsZoomed(int Instance) { return InvokeNative<bool>(&axa, "GetIsZoomed", Instance); }
+	internal unsafe static void mblDataChart_Set_ZoomBy(int Instance, double XValue, double YValue, bool SaveHistory) { InvokeNative(&axg, "ZoomBy", Instance, XValue, YValue, SaveHistory); }
+	internal unsafe static void mblDataChart_Set_ZoomTo(int Instance, double XMin, double XMax, double YMin, double YMax, bool SaveHistory) { InvokeNative(&axg, "ZoomTo", Instance, XMin, XMax, YMin, YMax, SaveHistory); }
+	internal unsafe static void mblDataChart_Set_ZoomToData(int Instance, double XMin, double XMax, double YMin, double YMax, bool SaveHistory) { InvokeNative(&axg, "ZoomToData", Instance, XMin, XMax, YMin, YMax, SaveHistory); }
+	internal unsafe static uint mblDataChart_Set_GetRefreshInterval(int Instance) { return InvokeNative<uint>(&axg, "GetRefreshInterval", Instance); }
+	internal unsafe static void mblDataChart_Set_SetRefreshInterval(int Instance, uint AValue) { InvokeNative(&axg, "SetRefreshInterval", Instance, AValue); }
+	internal unsafe static void mblScope_Set_SetLabelText(int Instance, sbyte* FileName) { InvokeNative(&axj, "SetLabelText", Instance, (IntPtr)FileName); }
+	internal unsafe static void mblScope_Set_Print(int Instance) { InvokeNative(&axj, "Print", Instance); }
+	internal unsafe static void bjg(int Instance, double AValue, bool SaveHistory) { InvokeNative(&att, "ZoomBy", Instance, AValue, SaveHistory); }
+	internal unsafe static void bjg(int Instance, double AValue) { InvokeNative(&att, "ZoomBy", Instance, AValue); }
+	internal unsafe static void bjh(int Instance, double AMin, double AMax, bool SaveHistory) { InvokeNative(&att, "ZoomTo", Instance, AMin, AMax, SaveHistory); }
+	internal unsafe static void bjh(int Instance, double AMin, double AMax) { InvokeNative(&att, "ZoomTo", Instance, AMin, AMax); }
+	internal unsafe static void bji(int Instance, double AMin, double AMax, bool SaveHistory) { InvokeNative(&att, "ZoomToData", Instance, AMin, AMax, SaveHistory); }
+	internal unsafe static void bji(int Instance, double AMin, double AMax) { InvokeNative(&att, "ZoomToData", Instance, AMin, AMax); }
+	internal unsafe static int bjj(int Instance) { return InvokeNative<int>(&aui, "GetVC_Samples", Instance); }
 }

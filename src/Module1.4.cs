@@ -810,4 +810,86 @@ unsafe partial class Module1
       }
       return result;
     }
+
+    // The class handle is the engine library's handle.
+    internal static int ObjectClassHandle()
+    {
+      return ajp();
+    }
+
+    // Lookups of base classes that this part of the program does not hold: a direct lookup, then 0.
+          internal static int  WaterfallMarkerBaseGetFunction(sbyte* function_name)
+    {
+      int result, tempVar_Result1;
+      tempVar_Result1 = VCL_GetFunction(ObjectClassHandle(), function_name);
+      if (tempVar_Result1 != 0)
+      { result = tempVar_Result1; }
+      else
+      {
+        result = 0;
+      }
+      return result;
+    }
+
+          internal static int  WaterfallMarkersBaseGetFunction(sbyte* function_name)
+    {
+      int result, tempVar_Result1;
+      tempVar_Result1 = VCL_GetFunction(ObjectClassHandle(), function_name);
+      if (tempVar_Result1 != 0)
+      { result = tempVar_Result1; }
+      else
+      {
+        result = 0;
+      }
+      return result;
+    }
+
+          internal static int  WaterfallMarkerGroupBaseGetFunction(sbyte* function_name)
+    {
+      int result, tempVar_Result1;
+      tempVar_Result1 = VCL_GetFunction(ObjectClassHandle(), function_name);
+      if (tempVar_Result1 != 0)
+      { result = tempVar_Result1; }
+      else
+      {
+        result = 0;
+      }
+      return result;
+    }
+
+          internal static int  WaterfallMarkerGroupsBaseGetFunction(sbyte* function_name)
+    {
+      int result, tempVar_Result1;
+      tempVar_Result1 = VCL_GetFunction(ObjectClassHandle(), function_name);
+      if (tempVar_Result1 != 0)
+      { result = tempVar_Result1; }
+      else
+      {
+        result = 0;
+      }
+      return result;
+    }
+
+    // Bridges to the engine: each resolves its function through its class lookup and calls it on Instance.
+    internal static void mblWaterfallMarkerGroups_Set_ClearAllMarkers(int Instance) { InvokeNative(&WaterfallMarkerGroupsGetFunction, "ClearAllMarkers", Instance); }
+    internal static void mblBasicWaterfallData_Set_DeleteIntDataArray(int Instance, double* AData) { InvokeNative(&BasicWaterfallDataGetFunction, "DeleteIntDataArray", Instance, (IntPtr)AData); }
+    internal static void mblBasicWaterfallData_Set_AddData(int Instance, Ixvotix.SignalLab.VclStruct.TSLIntegerVCInterfaceProxy* ABufer) { InvokeNative(&BasicWaterfallDataGetFunction, "AddData", Instance, (IntPtr)ABufer); }
+    internal static void mblBasicWaterfallData_Set_AddData(int Instance, Ixvotix.SignalLab.VclStruct.TSLRealVCInterfaceProxy* ABufer) { InvokeNative(&BasicWaterfallDataGetFunction, "AddData", Instance, (IntPtr)ABufer); }
+    internal static void mblBasicWaterfallData_Set_AddData___DoubleBuffer(int Instance, double* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "AddData___DoubleBuffer", Instance, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_AddData___FloatBuffer(int Instance, float* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "AddData___FloatBuffer", Instance, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_AddData___IntBuffer(int Instance, int* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "AddData___IntBuffer", Instance, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_AddData___UIntBuffer(int Instance, uint* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "AddData___UIntBuffer", Instance, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_AddData___ShortBuffer(int Instance, short* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "AddData___ShortBuffer", Instance, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_AddData___UShortBuffer(int Instance, ushort* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "AddData___UShortBuffer", Instance, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_SetData(int Instance, uint AIndex, Ixvotix.SignalLab.VclStruct.TSLIntegerVCInterfaceProxy* ABufer) { InvokeNative(&BasicWaterfallDataGetFunction, "SetData", Instance, AIndex, (IntPtr)ABufer); }
+    internal static void mblBasicWaterfallData_Set_SetData(int Instance, uint AIndex, Ixvotix.SignalLab.VclStruct.TSLRealVCInterfaceProxy* ABufer) { InvokeNative(&BasicWaterfallDataGetFunction, "SetData", Instance, AIndex, (IntPtr)ABufer); }
+    internal static void mblBasicWaterfallData_Set_SetData___DoubleBuffer(int Instance, uint AIndex, double* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "SetData___DoubleBuffer", Instance, AIndex, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_SetData___FloatBuffer(int Instance, uint AIndex, float* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "SetData___FloatBuffer", Instance, AIndex, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_SetData___IntBuffer(int Instance, uint AIndex, int* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "SetData___IntBuffer", Instance, AIndex, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_SetData___UIntBuffer(int Instance, uint AIndex, uint* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "SetData___UIntBuffer", Instance, AIndex, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_SetData___ShortBuffer(int Instance, uint AIndex, short* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "SetData___ShortBuffer", Instance, AIndex, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_SetData___UShortBuffer(int Instance, uint AIndex, ushort* ABufer, int ASize) { InvokeNative(&BasicWaterfallDataGetFunction, "SetData___UShortBuffer", Instance, AIndex, (IntPtr)ABufer, ASize); }
+    internal static void mblBasicWaterfallData_Set_Clear(int Instance) { InvokeNative(&BasicWaterfallDataGetFunction, "Clear", Instance); }
+    internal static double mblBasicWaterfallData_Set_GetSampleRateProp(int Instance) { return InvokeNative<double>(&BasicWaterfallDataGetFunction, "GetSampleRateProp", Instance); }
+    internal static void mblBasicWaterfallData_Set_SetSampleRateProp(int Instance, double Value) { InvokeNative(&BasicWaterfallDataGetFunction, "SetSampleRateProp", Instance, Value); }
 }

@@ -569,4 +569,160 @@ internal static unsafe void VCL_Ixvotix_PlotLab_SLLevelDisplay_CALLBACKRelease_C
 	p0->FHandle = ( void * )System.IntPtr.Zero;
 }
 
+/// <summary>
+/// Releases the level display's callback object: frees its handle and deletes its memory.
+/// </summary>
+internal static unsafe void VCL_Free(Ixvotix.PlotLab.Native.SLLevelDisplay._CALLBACK_CustomAxisLabelEvent_* p)
+{
+	VCL_Ixvotix_PlotLab_SLLevelDisplay_CALLBACKRelease_CustomAxisLabelEvent_(p, 1);
+}
+
+/// <summary>
+/// The storage manager is the engine library's handle.
+/// </summary>
+internal static int StorageManager()
+{
+	return ajp();
+}
+
+// Lookups of base classes that this part of the program does not hold: a direct lookup, then 0.
+internal static unsafe int bme(sbyte* function_name)
+{
+	int __result;
+	var r = VCL_GetFunction( StorageManager(), function_name );
+	if ( r != 0 )
+	{
+		__result = r;
+	}
+	else
+	{
+		__result = 0;
+		}
+	return __result;
+}
+
+internal static unsafe int Ixvotix_SignalLab_AddTSLBasicAxisDisplayLevelViewMethod(sbyte* function_name)
+{
+	int __result;
+	var r = VCL_GetFunction( StorageManager(), function_name );
+	if ( r != 0 )
+	{
+		__result = r;
+	}
+	else
+	{
+		__result = 0;
+		}
+	return __result;
+}
+
+internal static unsafe int VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallDataInheritedMethod(sbyte* function_name)
+{
+	int __result;
+	var r = VCL_GetFunction( StorageManager(), function_name );
+	if ( r != 0 )
+	{
+		__result = r;
+	}
+	else
+	{
+		__result = 0;
+		}
+	return __result;
+}
+
+internal static unsafe int VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallXAxisInheritedMethod(sbyte* function_name)
+{
+	int __result;
+	var r = VCL_GetFunction( StorageManager(), function_name );
+	if ( r != 0 )
+	{
+		__result = r;
+	}
+	else
+	{
+		__result = 0;
+		}
+	return __result;
+}
+
+internal static unsafe int VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallLegendViewInheritedMethod(sbyte* function_name)
+{
+	int __result;
+	var r = VCL_GetFunction( StorageManager(), function_name );
+	if ( r != 0 )
+	{
+		__result = r;
+	}
+	else
+	{
+		__result = 0;
+		}
+	return __result;
+}
+
+internal static unsafe int VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLBasicWaterfallInheritedMethod(sbyte* function_name)
+{
+	int __result;
+	var r = VCL_GetFunction( StorageManager(), function_name );
+	if ( r != 0 )
+	{
+		__result = r;
+	}
+	else
+	{
+		__result = 0;
+		}
+	return __result;
+}
+
+internal static unsafe int VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLBasicWaterfallDataViewInheritedMethod(sbyte* function_name)
+{
+	int __result;
+	var r = VCL_GetFunction( StorageManager(), function_name );
+	if ( r != 0 )
+	{
+		__result = r;
+	}
+	else
+	{
+		__result = 0;
+		}
+	return __result;
+}
+
+internal static unsafe int VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallYAxisInheritedMethod(sbyte* function_name)
+{
+	int __result;
+	var r = VCL_GetFunction( StorageManager(), function_name );
+	if ( r != 0 )
+	{
+		__result = r;
+	}
+	else
+	{
+		__result = 0;
+		}
+	return __result;
+}
+
+// Bridges to the engine: each resolves its function through its class lookup and calls it on Instance.
+internal static unsafe void mblWaterfallData_Set_Clear(int Instance) { InvokeNative(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallDataMethod, "Clear", Instance); }
+internal static unsafe bool mblWaterfallXAxis_Set_GetReversed(int Instance) { return InvokeNative<bool>(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallXAxisMethod, "GetReversed", Instance); }
+internal static unsafe void mblWaterfallXAxis_Set_SetReversedProp(int Instance, bool AValue) { InvokeNative(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallXAxisMethod, "SetReversedProp", Instance, AValue); }
+internal static unsafe void mblBasicWaterfall_Set_Print(int Instance) { InvokeNative(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLBasicWaterfallMethod, "Print", Instance); }
+internal static unsafe void mblBasicWaterfall_Set_ZoomTo(int Instance, double XMin, double XMax, double YMin, double YMax, bool SaveHistory) { InvokeNative(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLBasicWaterfallMethod, "ZoomTo", Instance, XMin, XMax, YMin, YMax, SaveHistory); }
+internal static unsafe void mblBasicWaterfall_Set_ZoomToData(int Instance, double XMin, double XMax, double YMin, double YMax, bool SaveHistory) { InvokeNative(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLBasicWaterfallMethod, "ZoomToData", Instance, XMin, XMax, YMin, YMax, SaveHistory); }
+internal static unsafe void mblBasicWaterfall_Set_ZoomBy(int Instance, double XValue, double YValue, bool SaveHistory) { InvokeNative(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLBasicWaterfallMethod, "ZoomBy", Instance, XValue, YValue, SaveHistory); }
+internal static unsafe uint mblBasicWaterfall_Set_GetRefreshInterval(int Instance) { return InvokeNative<uint>(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLBasicWaterfallMethod, "GetRefreshInterval", Instance); }
+internal static unsafe void mblBasicWaterfall_Set_SetRefreshInterval(int Instance, uint AValue) { InvokeNative(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLBasicWaterfallMethod, "SetRefreshInterval", Instance, AValue); }
+internal static unsafe double mblWaterfall_Set_GetToolTipZValue(int Instance) { return InvokeNative<double>(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallMethod, "GetToolTipZValue", Instance); }
+internal static unsafe int mblWaterfall_Set_GetWaterfallDataView(int Instance) { return InvokeNative<int>(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallMethod, "GetWaterfallDataView", Instance); }
+internal static unsafe int mblWaterfall_Set_GetVC_Data(int Instance) { return InvokeNative<int>(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallMethod, "GetVC_Data", Instance); }
+internal static unsafe double mblWaterfallDataView_Set_GetValueAt(int Instance, int X, int Y) { return InvokeNative<double>(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallDataViewMethod, "GetValueAt", Instance, X, Y); }
+internal static unsafe double mblWaterfallDataView_Set_GetValueAtScale(int Instance, double X, double Y) { return InvokeNative<double>(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallDataViewMethod, "GetValueAtScale", Instance, X, Y); }
+internal static unsafe int mblWaterfallYAxis_Get_GetAxisLabelText(int Instance) { return InvokeNative<int>(&VCL_Ixvotix_PlotLab_SLWaterfall_AddTSLWaterfallYAxisMethod, "GetAxisLabelText", Instance); }
+internal static unsafe void bmb(int Instance, sbyte* ntsValue) { InvokeNative(&VCL_Ixvotix_PlotLab_SLLevelDisplay_AddTSLLevelAxisMethod, "SetNewTickText", Instance, (IntPtr)ntsValue); }
+internal static unsafe int bmc(int Instance) { return InvokeNative<int>(&VCL_Ixvotix_PlotLab_SLLevelDisplay_AddTSLDisplayLevelViewMethod, "GetLevelLabel", Instance); }
+internal static unsafe void bmd(int Instance, int AValue) { InvokeNative(&VCL_Ixvotix_PlotLab_SLLevelDisplay_AddTSLDisplayLevelViewMethod, "SetLevelLabel", Instance, AValue); }
 }

@@ -10,6 +10,39 @@ using b;
 
 internal partial class Module1
 {
+    // The C++ runtime's state for this module. Nothing in this part of the program starts that
+    // runtime (see README); the fields hold what its members read and write.
+    internal static uint __native_dllmain_reason = uint.MaxValue;
+    internal static uint __native_vcclrit_reason = uint.MaxValue;
+    internal static __enative_startup_state __native_startup_state;
+    internal static bool em;
+    internal static bool eo;
+    internal static bool en;
+    internal static bool dz;
+    internal static bool ex;
+    internal static int ee;
+    internal static int du;
+    internal static int ep;
+    internal static Progress.State eh;
+    internal static Progress.State ec;
+    internal static Progress.State ek;
+    internal static Progress.State dx;
+    internal static int fe;
+    internal static int ff;
+    internal static uint fb;
+    internal unsafe static delegate*<void>* fc;
+    internal unsafe static delegate*<void>* fd;
+    internal unsafe static delegate*<void>* __onexitbegin_app_domain;
+    internal unsafe static delegate*<void>* __onexitend_app_domain;
+    internal static uint __exit_list_size_app_domain;
+
+    internal enum __enative_startup_state {
+        __uninitialized
+    }
+
+    // The handle of the engine's library, 0 until it is loaded.
+    static int vclLibrary;
+
     internal static bool HasNativeDllMainReason() {
         // A field of all ones (0xFFFFFFFF) means no reason has been recorded, so ~reason is
         // nonzero exactly when some reason has been recorded.
@@ -365,6 +398,89 @@ internal partial class Module1
         return 1;
     }
 
+    internal unsafe static bool ahu() {
+        // Managed work is pending while the app domain's exit list is not set up.
+        return __onexitbegin_app_domain == null;
+    }
+
+    internal unsafe static bool ahv() {
+        // Native work is pending while the module's exit list is not set up.
+        return fc == null;
+    }
+
+    internal static void ahy() {
+        _initatexit_app_domain();
+    }
+
+    internal static unsafe void aim(LanguageSupport* r) {
+        // The stages run in order, each setting the message that a failure in it reports.
+        InitializeDefaultAppDomain(r);
+        RegisterUnloadEvents(r);
+        ee = 1;
+        em = true;
+    }
+
+    internal unsafe static void aip() {
+        ProcessExitCleanup(null);
+    }
+
+    internal static void ajb(object value) {
+        fe = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToInt32();
+    }
+
+    internal static object ajc() {
+        return fe != 0 ? GCHandle.FromIntPtr(new IntPtr(fe)).Target : null;
+    }
+
+    internal static void ajd() {
+        GCHandle.FromIntPtr(new IntPtr(fe)).Free();
+        fe = 0;
+    }
+
+    internal static void bgi(string message, Exception innerException) {
+        throw new InvalidOperationException(message, innerException);
+    }
+
+    internal static void bgk(Exception innerException, Exception cleanupException) {
+        throw new AggregateException("The C++ module failed to load, and its cleanup failed too.", Array.FindAll(new[] { innerException, cleanupException }, x => x != null));
+    }
+
+    internal static void bgl(EventHandler handler) {
+        AppDomain.CurrentDomain.DomainUnload += handler;
+        AppDomain.CurrentDomain.ProcessExit += handler;
+    }
+
+    internal unsafe static void _app_exit_callback() {
+        RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain);
+    }
+
+    internal unsafe static void _exit_callback() {
+        RunExitList(ref fc, ref fd);
+    }
+
+    internal static void _cexit() {
+        _exit_callback();
+    }
+
+    internal unsafe static void* _encode_pointer(void* p) {
+        return p;
+    }
+
+    /// <summary>
+    /// Runs the functions of an exit list, the last one added first, then frees the list.
+    /// </summary>
+    internal unsafe static void RunExitList(ref delegate*<void>* begin, ref delegate*<void>* end) {
+        if (begin == null) {
+            return;
+        }
+        for (delegate*<void>* p = end; p > begin; ) {
+            (*--p)();
+        }
+        Marshal.FreeHGlobal((IntPtr)begin);
+        begin = null;
+        end = null;
+    }
+
     [DebuggerStepThrough]
     internal static ModuleHandle GetThisModuleHandle() {
         // ThisModule is used only to reach the module that holds this code, so tokens resolve
@@ -387,6 +503,51 @@ internal partial class Module1
         // Marshal.FreeHGlobal. A null string yields a null pointer.
         IntPtr intPtr = Marshal.StringToHGlobalAnsi(s);
         return (sbyte*)intPtr.ToPointer();
+    }
+
+    internal unsafe static int VCL_GetFunction(int library, sbyte* function_name) {
+        return Kernel.VCL_GetFunction(library, function_name);
+    }
+
+    internal unsafe static sbyte* VCL_GetCString(int handle) {
+        return Kernel.VCL_GetCString(handle);
+    }
+
+    internal static void VCL_DestroyAnsiString(int handle) {
+        Kernel.VCL_DestroyAnsiString(handle);
+    }
+
+    internal static int _LoagVCLLibrary_() {
+        // The library is loaded once; later calls return the same handle.
+        if (vclLibrary == 0) {
+            vclLibrary = Kernel.VCL_LoadLibrary();
+        }
+        return vclLibrary;
+    }
+
+    internal static int ajp() {
+        return _LoagVCLLibrary_();
+    }
+
+    internal static void EnsureVclInitialized() {
+        _LoagVCLLibrary_();
+    }
+
+    /// <summary>
+    /// Resolves the engine's function by name through a class's lookup function and calls it on
+    /// Instance with the arguments, pointers handed over as they are. The result is the engine's
+    /// answer, null for none.
+    /// </summary>
+    internal unsafe static object InvokeNative(delegate*<sbyte*, int> lookup, string name, int Instance, params object[] args) {
+        sbyte* function_name = ToAnsiString(name);
+        int function = lookup(function_name);
+        Marshal.FreeHGlobal((IntPtr)function_name);
+        return Kernel.VCL_CallFunction(function, Instance, args);
+    }
+
+    internal unsafe static T InvokeNative<T>(delegate*<sbyte*, int> lookup, string name, int Instance, params object[] args) {
+        object result = InvokeNative(lookup, name, Instance, args);
+        return result == null ? default(T) : (T)result;
     }
 
     internal unsafe static TSLDisplayCollectionItem.TLPCompRegisterClass__* RegisterDisplayCollectionItem(TSLDisplayCollectionItem.TLPCompRegisterClass__* r) {
@@ -810,4 +971,43 @@ internal partial class Module1
         Access.RegisterVclName("TSLDisplayChannelLink", "Ixvotix.PlotLab.DisplayChannelLink");
         return r;
     }
+
+    // Lookups of base classes that this part of the program does not hold: a direct lookup, then 0.
+    internal unsafe static int blc(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    internal unsafe static int bld(sbyte* function_name) {
+        int num = VCL_GetFunction(ajp(), function_name);
+        if (num != 0) {
+            return num;
+        }
+        return 0;
+    }
+
+    // Bridges to the engine: each resolves its function through its class lookup and calls it on Instance.
+    internal unsafe static void bgn(int Instance) { InvokeNative(&GetScopeMarkerGroupFunction, "Clear", Instance); }
+    internal unsafe static bool bgo(int Instance) { return InvokeNative<bool>(&GetBasicDisplayZoneFunction, "GetVC_IsDynamic", Instance); }
+    internal unsafe static void bgp(int Instance, int AValue) { InvokeNative(&GetScopeChannelMarkerFunction, "SetGroupIndex", Instance, AValue); }
+    internal unsafe static int bgq(int Instance) { return InvokeNative<int>(&GetScopeChannelMarkerFunction, "GetGroupIndex", Instance); }
+    internal unsafe static int bgr(int Instance, int AMarkerGroupIndex, int XValue) { return InvokeNative<int>(&GetScopeChannelMarkersFunction, "AddMarkerAt", Instance, AMarkerGroupIndex, XValue); }
+    internal unsafe static int bgs(int Instance, int AMarkerGroupIndex) { return InvokeNative<int>(&GetScopeChannelMarkersFunction, "AddMarkerAtCurrentPos", Instance, AMarkerGroupIndex); }
+    internal unsafe static void bgt(int Instance, int AValue) { InvokeNative(&GetDisplayCursorChannelLinkFunction, "SetChannelIndex", Instance, AValue); }
+    internal unsafe static int bgu(int Instance) { return InvokeNative<int>(&GetDisplayCursorChannelLinkFunction, "GetChannelIndex", Instance); }
+    internal unsafe static double bgv(int Instance) { return InvokeNative<double>(&GetDisplayCursorPositionFunction, "GetY", Instance); }
+    internal unsafe static void bgw(int Instance, double AValue) { InvokeNative(&GetDisplayCursorPositionFunction, "SetY", Instance, AValue); }
+    internal unsafe static double bgx(int Instance) { return InvokeNative<double>(&GetDisplayCursorPositionFunction, "GetX", Instance); }
+    internal unsafe static void bgy(int Instance, double AValue) { InvokeNative(&GetDisplayCursorPositionFunction, "SetX", Instance, AValue); }
+    internal unsafe static int bgz(int Instance) { return InvokeNative<int>(&GetDisplayCursorLinkFunction, "GetEndCursorIndex", Instance); }
+    internal unsafe static void bha(int Instance, int AValue) { InvokeNative(&GetDisplayCursorLinkFunction, "SetEndCursorIndex", Instance, AValue); }
+    internal unsafe static int bhb(int Instance) { return InvokeNative<int>(&GetDisplayCursorLinkFunction, "GetBeginCursorIndex", Instance); }
+    internal unsafe static void bhc(int Instance, int AValue) { InvokeNative(&GetDisplayCursorLinkFunction, "SetBeginCursorIndex", Instance, AValue); }
+    internal unsafe static bool bhd(int Instance) { return InvokeNative<bool>(&GetDisplayCursorLinkFunction, "GetVC_IsDynamic", Instance); }
+    internal unsafe static int bhe(int Instance) { return InvokeNative<int>(&GetDisplayCursorLinkListFunction, "GetCount", Instance); }
+    internal unsafe static int bhf(int Instance) { return InvokeNative<int>(&GetAssociatedChannelLinkListFunction, "GetCount", Instance); }
+    internal unsafe static int bhg(int Instance) { return InvokeNative<int>(&GetAssociatedCursorListFunction, "GetCount", Instance); }
 }
