@@ -12,6 +12,16 @@ namespace Ixvotix.PlotLab.Native.SLLevelDisplay
 		{
 			mOwner = aOwner;
 		}
+		/// <summary>
+		/// Allocates the callback object with this adapter's handle in it, and hangs the invoke
+		/// function with it on the event.
+		/// </summary>
+		unsafe protected void AddReffInt(Int32 aHandle, string aEventName)
+		{
+			_m_Dispatcher = Module1.VCL_Ixvotix_PlotLab_SLLevelDisplay_CALLBACKAlloc_CustomAxisLabelEvent_((_CALLBACK_CustomAxisLabelEvent_*)Marshal.AllocHGlobal(sizeof(_CALLBACK_CustomAxisLabelEvent_)), this);
+			delegate*<_CALLBACK_CustomAxisLabelEvent_*, int, double, sbyte**, void> invoke = &Module1.VCL_Ixvotix_PlotLab_SLLevelDisplay_CALLBACKInvoke_CustomAxisLabelEvent_;
+			Access.VCL_SetMethodProperty(aHandle, aEventName, (void*)invoke, _m_Dispatcher);
+		}
 		unsafe void __DeleteCallback__()
 		{
 			if(_m_Dispatcher!=null)

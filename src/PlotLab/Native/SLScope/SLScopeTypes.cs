@@ -30,6 +30,16 @@ public	_PositionChangeEventBase_( object aOwner )
 	mOwner = aOwner;
 }
 /// <summary>
+/// Allocates the callback object, roots this adapter in it, and hangs (ayi, callback) on the event.
+/// </summary>
+unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
+{
+    _m_Dispatcher = (_CALLBACK_PositionChangeEvent_ *)Marshal.AllocHGlobal( sizeof( _CALLBACK_PositionChangeEvent_ ) );
+    Module1.CreatePositionChangeEventRoot( (PositionChangeEventRoot *)_m_Dispatcher, this );
+    delegate*<_CALLBACK_PositionChangeEvent_ *, int, int, double*, double*, void> invoke = &Module1.ayi;
+    Access.VCL_SetMethodProperty( aHandle, aEventName, (void *)invoke, _m_Dispatcher );
+}
+/// <summary>
 /// Frees the bridge but leaves _m_Dispatcher unchanged. Only ClearReff resets it to null, so later
 /// code still sees a non-null field after this runs.
 /// </summary>
@@ -151,6 +161,16 @@ public	_ChannelDrawEventBase_( object aOwner )
 {
 	mOwner = aOwner;
 }
+/// <summary>
+/// Allocates the callback object, roots this adapter in it, and hangs (ayq, callback) on the event.
+/// </summary>
+unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
+{
+    _m_Dispatcher = (_CALLBACK_ChannelDrawEvent_ *)Marshal.AllocHGlobal( sizeof( _CALLBACK_ChannelDrawEvent_ ) );
+    Module1.CreateChannelDrawEventRoot( (ChannelDrawEventRoot *)_m_Dispatcher, this );
+    delegate*<_CALLBACK_ChannelDrawEvent_ *, int, int, double*, int, bool, void> invoke = &Module1.ayq;
+    Access.VCL_SetMethodProperty( aHandle, aEventName, (void *)invoke, _m_Dispatcher );
+}
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
@@ -200,6 +220,16 @@ public abstract void Delegate(Int32 P1, Int32 P2, ref Boolean P3);
 public	_ChartItemClickEventBase_( object aOwner )
 {
 	mOwner = aOwner;
+}
+/// <summary>
+/// Allocates the callback object, roots this adapter in it, and hangs (ayu, callback) on the event.
+/// </summary>
+unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
+{
+    _m_Dispatcher = (_CALLBACK_ChartItemClickEvent_ *)Marshal.AllocHGlobal( sizeof( _CALLBACK_ChartItemClickEvent_ ) );
+    Module1.CreateChartItemClickEventRoot( (ChartItemClickEventRoot *)_m_Dispatcher, this );
+    delegate*<_CALLBACK_ChartItemClickEvent_ *, int, int, bool*, void> invoke = &Module1.ayu;
+    Access.VCL_SetMethodProperty( aHandle, aEventName, (void *)invoke, _m_Dispatcher );
 }
 unsafe void ReleaseDispatcher()
 {
@@ -252,6 +282,16 @@ public	_CustomStepEventBase_( object aOwner )
 {
 	mOwner = aOwner;
 }
+/// <summary>
+/// Allocates the callback object, roots this adapter in it, and hangs (ayy, callback) on the event.
+/// </summary>
+unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
+{
+    _m_Dispatcher = (_CALLBACK_CustomStepEvent_ *)Marshal.AllocHGlobal( sizeof( _CALLBACK_CustomStepEvent_ ) );
+    Module1.CreateCustomStepEventRoot( (CustomStepEventRoot *)_m_Dispatcher, this );
+    delegate*<_CALLBACK_CustomStepEvent_ *, int, double, double*, bool*, void> invoke = &Module1.ayy;
+    Access.VCL_SetMethodProperty( aHandle, aEventName, (void *)invoke, _m_Dispatcher );
+}
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
@@ -302,6 +342,16 @@ public	_ToolBarButtonClickEventBase_( object aOwner )
 {
 	mOwner = aOwner;
 }
+/// <summary>
+/// Allocates the callback object, roots this adapter in it, and hangs (azc, callback) on the event.
+/// </summary>
+unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
+{
+    _m_Dispatcher = (_CALLBACK_ToolBarButtonClickEvent_ *)Marshal.AllocHGlobal( sizeof( _CALLBACK_ToolBarButtonClickEvent_ ) );
+    Module1.CreateToolBarButtonClickEventRoot( (ToolBarButtonClickEventRoot *)_m_Dispatcher, this );
+    delegate*<_CALLBACK_ToolBarButtonClickEvent_ *, int, bool*, void> invoke = &Module1.azc;
+    Access.VCL_SetMethodProperty( aHandle, aEventName, (void *)invoke, _m_Dispatcher );
+}
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
@@ -351,6 +401,16 @@ public abstract void Delegate(Int32 P1, Double P2, String P3);
 public	_CustomAxisLabelEventBase_( object aOwner )
 {
 	mOwner = aOwner;
+}
+/// <summary>
+/// Allocates the callback object, roots this adapter in it, and hangs (azg, callback) on the event.
+/// </summary>
+unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
+{
+    _m_Dispatcher = (_CALLBACK_CustomAxisLabelEvent_ *)Marshal.AllocHGlobal( sizeof( _CALLBACK_CustomAxisLabelEvent_ ) );
+    Module1.CreateCustomAxisLabelEventRoot( (CustomAxisLabelEventRoot *)_m_Dispatcher, this );
+    delegate*<_CALLBACK_CustomAxisLabelEvent_ *, int, double, sbyte**, void> invoke = &Module1.azg;
+    Access.VCL_SetMethodProperty( aHandle, aEventName, (void *)invoke, _m_Dispatcher );
 }
 unsafe void ReleaseDispatcher()
 {
@@ -451,6 +511,16 @@ public abstract void Delegate(Int32 P1, ZoomOperation P2, RealRanges P3);
 public	_ZoomChangedEventBase_( object aOwner )
 {
 	mOwner = aOwner;
+}
+/// <summary>
+/// Allocates the callback object, roots this adapter in it, and hangs (azo, callback) on the event.
+/// </summary>
+unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
+{
+    _m_Dispatcher = (_CALLBACK_ZoomChangedEvent_ *)Marshal.AllocHGlobal( sizeof( _CALLBACK_ZoomChangedEvent_ ) );
+    Module1.CreateZoomChangedEventRoot( (ZoomChangedEventRoot *)_m_Dispatcher, this );
+    delegate*<_CALLBACK_ZoomChangedEvent_ *, int, int, double*, void> invoke = &Module1.azo;
+    Access.VCL_SetMethodProperty( aHandle, aEventName, (void *)invoke, _m_Dispatcher );
 }
 unsafe void ReleaseDispatcher()
 {
@@ -752,6 +822,16 @@ public abstract void Delegate(Int32 P1, Double P2, Double P3, String P4);
 public	_CustomMouseLabelEventBase_( object aOwner )
 {
 	mOwner = aOwner;
+}
+/// <summary>
+/// Allocates the callback object, roots this adapter in it, and hangs (bam, callback) on the event.
+/// </summary>
+unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
+{
+    _m_Dispatcher = (_CALLBACK_CustomMouseLabelEvent_ *)Marshal.AllocHGlobal( sizeof( _CALLBACK_CustomMouseLabelEvent_ ) );
+    Module1.CreateCustomMouseLabelEventRoot( (CustomMouseLabelEventRoot *)_m_Dispatcher, this );
+    delegate*<_CALLBACK_CustomMouseLabelEvent_ *, int, double, double, sbyte**, void> invoke = &Module1.bam;
+    Access.VCL_SetMethodProperty( aHandle, aEventName, (void *)invoke, _m_Dispatcher );
 }
 unsafe void ReleaseDispatcher()
 {
