@@ -15,18 +15,13 @@ namespace Ixvotix.SignalLab
             proxy = (TSLIntegerVCInterfaceProxy*)Marshal.AllocHGlobal(sizeof(TSLIntegerVCInterfaceProxy));
             proxy->Interface.Count = samples.Length;
             proxy->Interface.Samples = (void*)Marshal.AllocHGlobal(Math.Max(1, samples.Length) * sizeof(int));
-            proxy->Interface.Read = &Read;
+            proxy->Interface.SampleSize = sizeof(int);
             Marshal.Copy(samples, 0, (IntPtr)proxy->Interface.Samples, samples.Length);
         }
 
         public TSLIntegerVCInterfaceProxy* GetInterfaceProxy()
         {
             return proxy;
-        }
-
-        static double Read(void* samples, int index)
-        {
-            return ((int*)samples)[index];
         }
 
         public void Dispose()

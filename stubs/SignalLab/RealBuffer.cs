@@ -15,18 +15,13 @@ namespace Ixvotix.SignalLab
             proxy = (TSLRealVCInterfaceProxy*)Marshal.AllocHGlobal(sizeof(TSLRealVCInterfaceProxy));
             proxy->Interface.Count = samples.Length;
             proxy->Interface.Samples = (void*)Marshal.AllocHGlobal(Math.Max(1, samples.Length) * sizeof(double));
-            proxy->Interface.Read = &Read;
+            proxy->Interface.SampleSize = sizeof(double);
             Marshal.Copy(samples, 0, (IntPtr)proxy->Interface.Samples, samples.Length);
         }
 
         public TSLRealVCInterfaceProxy* GetInterfaceProxy()
         {
             return proxy;
-        }
-
-        static double Read(void* samples, int index)
-        {
-            return ((double*)samples)[index];
         }
 
         public void Dispose()

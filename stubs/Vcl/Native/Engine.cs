@@ -234,7 +234,7 @@ namespace Vcl.Native
             TSLVCInterface* buffer = (TSLVCInterface*)(IntPtr)proxy;
             double[] samples = new double[buffer->Count];
             for (int i = 0; i < samples.Length; i++)
-                samples[i] = buffer->Read(buffer->Samples, i);
+                samples[i] = buffer->SampleSize == sizeof(int) ? ((int*)buffer->Samples)[i] : ((double*)buffer->Samples)[i];
             return samples;
         }
 
