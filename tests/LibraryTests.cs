@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Ixvotix.Design.PlotLabBasic;
 using Ixvotix.PlotLab.Native;
 using Vcl.Native;
@@ -23,6 +22,34 @@ namespace Ixvotix.PlotLab.Tests
             Assert.NotEqual(0, handles[0]);
             Assert.All(handles, h => Assert.Equal(handles[0], h));
             Assert.True(Engine.LibraryLoaded);
+        }
+
+        [Fact]
+        public void ConstructingADesignerLoadsTheLibrary()
+        {
+            foreach (Type designer in new[] { typeof(LocalControlDesigner), typeof(LocalComponentDesigner), typeof(LocalPropertyEditor) })
+            {
+                // A fresh domain holds a fresh engine, so the load is this designer's.
+                AppDomain domain = AppDomain.CreateDomain(designer.Name, null, AppDomain.CurrentDomain.SetupInformation);
+                try
+                {
+                    domain.SetData("designer", designer.AssemblyQualifiedName);
+                    domain.DoCallBack(ConstructDesigner);
+                    Assert.Equal(new[] { false, true }, (bool[])domain.GetData("loaded"));
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+            }
+        }
+
+        static void ConstructDesigner()
+        {
+            AppDomain domain = AppDomain.CurrentDomain;
+            bool before = Engine.LibraryLoaded;
+            Activator.CreateInstance(Type.GetType((string)domain.GetData("designer")));
+            domain.SetData("loaded", new[] { before, Engine.LibraryLoaded });
         }
     }
 }
