@@ -18,14 +18,6 @@ namespace Vcl.Native
         }
 
         /// <summary>
-        /// The .NET name registered for a native class, or null.
-        /// </summary>
-        public static string VclNameOf(string vclName)
-        {
-            return vclNames.TryGetValue(vclName, out string netName) ? netName : null;
-        }
-
-        /// <summary>
         /// Hangs the method (code, data) on the object's event; a null code takes the method off.
         /// </summary>
         public static void VCL_SetMethodProperty(int handle, string eventName, void* code, void* data)
