@@ -53,8 +53,11 @@ namespace Ixvotix.PlotLab.Tests
             fixed (int* pi = i) TSLChannelData.SetYData(data, pi, 2);
             Assert.Equal(new[] { -4.0, 5 }, Y());
             fixed (float* pf = f) TSLChannelData.SetYData(data, pf, 1);
+            Assert.Equal(new[] { 3.5 }, Y());
             fixed (uint* pu = u) TSLChannelData.SetYData(data, pu, 1);
+            Assert.Equal(new[] { 6.0 }, Y());
             fixed (short* ps = s) TSLChannelData.SetYData(data, ps, 1);
+            Assert.Equal(new[] { -7.0 }, Y());
             fixed (ushort* pus = us) TSLChannelData.SetYData(data, pus, 2);
             Assert.Equal(new[] { 8.0, 9 }, Y());
         }
@@ -74,9 +77,13 @@ namespace Ixvotix.PlotLab.Tests
             Assert.Equal(new[] { 10, 20, 2.5, 3, 4, 5, 6 }, Y());
 
             fixed (float* p = f) TSLChannelData.SetXYData(data, p, p, 1);
+            Assert.Equal(new[] { 2.5 }, X());
             fixed (int* p = i) TSLChannelData.SetXYData(data, p, p, 1);
+            Assert.Equal(new[] { 3.0 }, Y());
             fixed (uint* p = u) TSLChannelData.SetXYData(data, p, p, 1);
+            Assert.Equal(new[] { 4.0 }, X());
             fixed (short* p = s) TSLChannelData.SetXYData(data, p, p, 1);
+            Assert.Equal(new[] { 5.0 }, Y());
             fixed (ushort* p = us) TSLChannelData.SetXYData(data, p, p, 1);
             Assert.Equal(new[] { 6.0 }, X());
         }

@@ -46,8 +46,11 @@ namespace Ixvotix.PlotLab.Tests
             fixed (double* p = d) TSLBasicWaterfallData.SetData(data, 1, p, 2);
             Assert.Equal(2.0, TSLWaterfallDataView.GetValueAt(view, 1, 1));
             fixed (float* p = f) TSLBasicWaterfallData.SetData(data, 1, p, 2);
+            Assert.Equal(4.0, TSLWaterfallDataView.GetValueAt(view, 1, 1));
             fixed (int* p = i) TSLBasicWaterfallData.SetData(data, 1, p, 2);
+            Assert.Equal(6.0, TSLWaterfallDataView.GetValueAt(view, 1, 1));
             fixed (uint* p = u) TSLBasicWaterfallData.SetData(data, 1, p, 2);
+            Assert.Equal(8.0, TSLWaterfallDataView.GetValueAt(view, 1, 1));
             fixed (short* p = s) TSLBasicWaterfallData.SetData(data, 1, p, 2);
             fixed (ushort* p = us) TSLBasicWaterfallData.SetData(data, 0, p, 2);
             Assert.Equal(new[] { 11.0, 10 }, new[] { TSLWaterfallDataView.GetValueAt(view, 0, 0), TSLWaterfallDataView.GetValueAt(view, 1, 1) });
