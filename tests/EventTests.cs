@@ -172,5 +172,21 @@ namespace Ixvotix.PlotLab.Tests
             Assert.Equal(method.Data, Hung("OnCursorPositionChange").Data);
             adapter.Dispose();
         }
+
+        [Fact]
+        public void DisposeFreesTheCallbackOnlyOnce()
+        {
+            var adapter = new _PositionChangeEvent_(owner);
+            adapter.AddReff(scope, "OnCursorPositionChange", Handle);
+            adapter.Dispose();
+            adapter.Dispose();
+            adapter.ClearReff(scope, "OnCursorPositionChange");
+            Assert.Equal(IntPtr.Zero, Engine.Method(scope, "OnCursorPositionChange").Code);
+
+            var levelAdapter = new Ixvotix.PlotLab.Native.SLLevelDisplay._CustomAxisLabelEvent_(owner);
+            levelAdapter.AddReff(Engine.CreateObject("TSLLevelDisplay"), "OnCustomAxisLabel", Handle);
+            levelAdapter.Dispose();
+            levelAdapter.Dispose();
+        }
     }
 }

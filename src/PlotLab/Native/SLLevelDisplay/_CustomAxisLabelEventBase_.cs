@@ -26,6 +26,7 @@ namespace Ixvotix.PlotLab.Native.SLLevelDisplay
 		{
 			if(_m_Dispatcher!=null)
 				Module1.VCL_Free(_m_Dispatcher);
+			_m_Dispatcher = null;
 		}
 		unsafe public void ClearReff(Int32 aHandle, string aEventName)
 		{

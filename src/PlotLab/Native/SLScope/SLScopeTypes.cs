@@ -40,8 +40,8 @@ unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
     Access.VCL_SetMethodProperty( aHandle, aEventName, (void *)invoke, _m_Dispatcher );
 }
 /// <summary>
-/// Frees the bridge but leaves _m_Dispatcher unchanged. Only ClearReff resets it to null, so later
-/// code still sees a non-null field after this runs.
+/// Frees the bridge and resets _m_Dispatcher to null, as ClearReff does, so that a later Dispose or
+/// ClearReff does not free it again.
 /// </summary>
 unsafe void ReleaseDispatcher()
 {
@@ -52,6 +52,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 /// <summary>
 /// Detaches the event from the native component, then frees the bridge. The property is cleared
@@ -116,6 +117,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 /// <summary>
 /// The order is the same as in every ClearReff here: clear the native property, free the bridge,
@@ -180,6 +182,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -240,6 +243,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -301,6 +305,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -361,6 +366,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -421,6 +427,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -471,6 +478,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -531,6 +539,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -581,6 +590,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -631,6 +641,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -681,6 +692,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -731,6 +743,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -782,6 +795,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
@@ -842,6 +856,7 @@ unsafe
             if( _dispatcher != null )
                 Module1.FreeCallback( _dispatcher );
 }
+     _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
 {
