@@ -1033,7 +1033,8 @@ internal partial class Module1
 
 	/// <summary>
 	/// The label arrives as a pointer to a native string pointer. The text is copied into a managed
-	/// string before the handler runs.
+	/// string before the handler runs; a label that the handler changed is written back as a new
+	/// ANSI string, which the native side then holds.
 	/// </summary>
 	internal unsafe static void azg(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomAxisLabelEvent_* r, int P1, double P2, sbyte** P3)
 	{
@@ -1041,7 +1042,10 @@ internal partial class Module1
 		// Dereferenced without a null check, so the native side must always supply a valid string
 		// pointer.
 		sbyte* ptr = *P3;
-		GetCustomAxisLabelEventRoot(pObject).Delegate(P1, P2, new string(ptr));
+		string label = new string(ptr);
+		GetCustomAxisLabelEventRoot(pObject).Delegate(P1, P2, ref label);
+		if (label != new string(ptr))
+			*P3 = (sbyte*)Marshal.StringToHGlobalAnsi(label);
 	}
 
 	internal unsafe static void* azi(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChannelClickEvent_* r, uint s)
@@ -1145,14 +1149,17 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same label pattern as azg, with two coordinates; the native string is copied and the
-	/// handler's result is not written back.
+	/// Same label pattern as azg, with two coordinates; the native string is copied and a label
+	/// that the handler changed is written back.
 	/// </summary>
 	internal unsafe static void bam(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomMouseLabelEvent_* r, int P1, double P2, double P3, sbyte** P4)
 	{
 		CustomMouseLabelEventRoot* pObject = (CustomMouseLabelEventRoot*)(void*)r;
 		sbyte* ptr = *P4;
-		GetCustomMouseLabelEventRoot(pObject).Delegate(P1, P2, P3, new string(ptr));
+		string label = new string(ptr);
+		GetCustomMouseLabelEventRoot(pObject).Delegate(P1, P2, P3, ref label);
+		if (label != new string(ptr))
+			*P4 = (sbyte*)Marshal.StringToHGlobalAnsi(label);
 	}
 
 	/// <summary>

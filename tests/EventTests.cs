@@ -31,11 +31,23 @@ namespace Ixvotix.PlotLab.Tests
             return method;
         }
 
-        static void FireLabel(EventMethod method, int index, double value, string label)
+        /// <summary>
+        /// Fires a label event and reads the label that the engine holds after it.
+        /// </summary>
+        static string FireLabel(EventMethod method, int index, double value, string label)
         {
-            sbyte* text = (sbyte*)Marshal.StringToHGlobalAnsi(label);
+            sbyte* given = (sbyte*)Marshal.StringToHGlobalAnsi(label), text = given;
             ((delegate*<void*, int, double, sbyte**, void>)method.Code)((void*)method.Data, index, value, &text);
-            Marshal.FreeHGlobal((IntPtr)text);
+            return LabelBack(given, text);
+        }
+
+        static string LabelBack(sbyte* given, sbyte* text)
+        {
+            string label = new string(text);
+            if (text != given)
+                Marshal.FreeHGlobal((IntPtr)text);
+            Marshal.FreeHGlobal((IntPtr)given);
+            return label;
         }
 
         [Fact]
@@ -96,20 +108,22 @@ namespace Ixvotix.PlotLab.Tests
         }
 
         [Fact]
-        public void LabelEventsHandTheValueAndLabel()
+        public void LabelEventsHandTheValueAndLabelAndSendTheNewLabelBack()
         {
             new _CustomAxisLabelEvent_(owner).AddReff(scope, "OnCustomXAxisLabel", Handle);
-            FireLabel(Hung("OnCustomXAxisLabel"), 0, 0.25, "250 ms");
+            Assert.Equal("250 ms", FireLabel(Hung("OnCustomXAxisLabel"), 0, 0.25, "250 ms"));
             CustomAxisLabelEventArgs axis = Assert.IsType<CustomAxisLabelEventArgs>(args);
             Assert.Equal((0.25, "250 ms"), (axis.SampleValue, axis.AxisLabel));
+            new _CustomAxisLabelEvent_(owner).AddReff(scope, "OnCustomYAxisLabel", (s, e) => e.AxisLabel = e.SampleValue + " V");
+            Assert.Equal("2 V", FireLabel(Hung("OnCustomYAxisLabel"), 0, 2, "2"));
 
-            new _CustomMouseLabelEvent_(owner).AddReff(scope, "OnCustomMouseLabel", Handle);
+            new _CustomMouseLabelEvent_(owner).AddReff(scope, "OnCustomMouseLabel", (s, e) => { Handle(s, e); e.AxisLabel = "y=" + e.YValue; });
             EventMethod method = Hung("OnCustomMouseLabel");
-            sbyte* text = (sbyte*)Marshal.StringToHGlobalAnsi("x=1");
+            sbyte* given = (sbyte*)Marshal.StringToHGlobalAnsi("x=1"), text = given;
             ((delegate*<void*, int, double, double, sbyte**, void>)method.Code)((void*)method.Data, 0, 1, -1, &text);
-            Marshal.FreeHGlobal((IntPtr)text);
+            Assert.Equal("y=-1", LabelBack(given, text));
             CustomMouseLabelEventArgs mouse = Assert.IsType<CustomMouseLabelEventArgs>(args);
-            Assert.Equal((1.0, -1.0, "x=1"), (mouse.XValue, mouse.YValue, mouse.AxisLabel));
+            Assert.Equal((1.0, -1.0), (mouse.XValue, mouse.YValue));
             Assert.Same(owner, sender);
         }
 
@@ -130,10 +144,11 @@ namespace Ixvotix.PlotLab.Tests
         {
             int levelDisplay = Engine.CreateObject("TSLLevelDisplay");
             var adapter = new Ixvotix.PlotLab.Native.SLLevelDisplay._CustomAxisLabelEvent_(owner);
-            adapter.AddReff(levelDisplay, "OnCustomAxisLabel", Handle);
-            FireLabel(Engine.Method(levelDisplay, "OnCustomAxisLabel"), 0, -6, "-6 dB");
+            string given = null;
+            adapter.AddReff(levelDisplay, "OnCustomAxisLabel", (s, a) => { Handle(s, a); given = a.AxisLabel; a.AxisLabel += " FS"; });
+            Assert.Equal("-6 dB FS", FireLabel(Engine.Method(levelDisplay, "OnCustomAxisLabel"), 0, -6, "-6 dB"));
             CustomAxisLabelEventArgs e = Assert.IsType<CustomAxisLabelEventArgs>(args);
-            Assert.Equal((-6.0, "-6 dB"), (e.SampleValue, e.AxisLabel));
+            Assert.Equal((-6.0, "-6 dB"), (e.SampleValue, given));
             Assert.Same(owner, sender);
             adapter.RemoveReff(levelDisplay, "OnCustomAxisLabel", null);
             Assert.Equal(IntPtr.Zero, Engine.Method(levelDisplay, "OnCustomAxisLabel").Code);

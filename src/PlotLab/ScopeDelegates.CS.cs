@@ -492,7 +492,7 @@ public class _CustomAxisLabelEvent_ : _CustomAxisLabelEventBase_
     //_>_DIRECTIVE_: MARSHALING RETURN
     //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
 //_>_IMPLEM
-	public override void Delegate(int P1, double P2, string P3)
+	public override void Delegate(int P1, double P2, ref string P3)
 	{
 		CustomAxisLabelEventArgs r = null;
 

@@ -7,7 +7,7 @@ namespace Ixvotix.PlotLab.Native.SLLevelDisplay
 	{
 		protected object mOwner;
 		unsafe protected _CALLBACK_CustomAxisLabelEvent_*	_m_Dispatcher;
-		public abstract void Delegate(Int32 ItemIndex, double Value, String Label);
+		public abstract void Delegate(Int32 ItemIndex, double Value, ref String Label);
 		public _CustomAxisLabelEventBase_(object aOwner)
 		{
 			mOwner = aOwner;

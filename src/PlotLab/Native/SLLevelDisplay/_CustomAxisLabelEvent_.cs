@@ -20,7 +20,7 @@ public class _CustomAxisLabelEvent_ : _CustomAxisLabelEventBase_
     /// <summary>
     /// P1 is not passed to the handler; only P2 and P3 reach the event args.
     /// </summary>
-    public override void Delegate(int  P1, double  P2, string  P3)
+    public override void Delegate(int  P1, double  P2, ref string  P3)
     {
         CustomAxisLabelEventArgs r = null;
         

@@ -400,9 +400,9 @@ protected object mOwner;
 protected unsafe _CALLBACK_CustomAxisLabelEvent_ *_m_Dispatcher;
 
 /// <summary>
-/// P3 arrives as a managed String, and this signature gives no way to return a changed label.
+/// P3 arrives as a managed String by reference, so a changed label is returned to the native caller.
 /// </summary>
-public abstract void Delegate(Int32 P1, Double P2, String P3);
+public abstract void Delegate(Int32 P1, Double P2, ref String P3);
 
 public	_CustomAxisLabelEventBase_( object aOwner )
 {
@@ -829,9 +829,9 @@ protected object mOwner;
 protected unsafe _CALLBACK_CustomMouseLabelEvent_ *_m_Dispatcher;
 
 /// <summary>
-/// P4 arrives as a managed String, and this signature gives no way to return a changed label.
+/// P4 arrives as a managed String by reference, so a changed label is returned to the native caller.
 /// </summary>
-public abstract void Delegate(Int32 P1, Double P2, Double P3, String P4);
+public abstract void Delegate(Int32 P1, Double P2, Double P3, ref String P4);
 
 public	_CustomMouseLabelEventBase_( object aOwner )
 {

@@ -23,14 +23,14 @@ public class _CustomMouseLabelEvent_ : _CustomMouseLabelEventBase_
 	/// Entry point for the native callback. P2 and P3 become the event's numeric values and P4 its
 	/// starting label. P1 is not passed on.
 	/// </summary>
-	public override void Delegate( int P1, double P2, double P3, string P4 )
+	public override void Delegate( int P1, double P2, double P3, ref string P4 )
 	{
 		CustomMouseLabelEventArgs e = null;
 		e = new CustomMouseLabelEventArgs( P2, P3, P4 );
 		// Handlers see mOwner, not this wrapper, as the sender. A handler that throws propagates
 		// out of this call.
 		mCallBack( mOwner, e );
-		// P4 is a by-value string parameter, so this assignment changes only the local copy.
+		// P4 is passed by reference, so the handler's label goes back to the native caller.
 		P4 = e.AxisLabel;
 	}
 	/// <summary>
