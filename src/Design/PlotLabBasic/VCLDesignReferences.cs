@@ -4,11 +4,12 @@ namespace Ixvotix.Design.PlotLabBasic
 {
 	/// <summary>
 	/// Each design-time host makes sure the native VCL runtime is initialized before the base
-	/// designer constructor touches native components.
+	/// designer constructor touches native components: a static constructor runs before any
+	/// instance constructor of the class or its base.
 	/// </summary>
 	public class LocalControlDesigner : VclControlDesigner
 	{
-		public LocalControlDesigner()
+		static LocalControlDesigner()
 		{
 			Module1.EnsureVclInitialized();
 		}
@@ -16,7 +17,7 @@ namespace Ixvotix.Design.PlotLabBasic
 
 	public class LocalComponentDesigner : VclComponentDesigner
 	{
-		public LocalComponentDesigner()
+		static LocalComponentDesigner()
 		{
 			Module1.EnsureVclInitialized();
 		}
@@ -24,7 +25,7 @@ namespace Ixvotix.Design.PlotLabBasic
 
 	public class LocalPropertyEditor : VclPropertyEditor
 	{
-		public LocalPropertyEditor()
+		static LocalPropertyEditor()
 		{
 			Module1.EnsureVclInitialized();
 		}
