@@ -1033,8 +1033,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// The label arrives as a pointer to a native string pointer. The text is copied into a managed
-	/// string before the handler runs; a label that the handler changed is written back as a new
-	/// ANSI string, which the native side then holds.
+	/// string before the handler runs.
 	/// </summary>
 	internal unsafe static void azg(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomAxisLabelEvent_* r, int P1, double P2, sbyte** P3)
 	{

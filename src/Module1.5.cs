@@ -522,8 +522,7 @@ return p0;}
 
 /// <summary>
 /// The native label arrives as a pointer to a C string pointer; it is copied into a managed string
-/// before the delegate runs, so the delegate never holds native memory. A label that the delegate
-/// changed is written back as a new ANSI string, which the native side then holds.
+/// before the delegate runs, so the delegate never holds native memory.
 /// </summary>
 internal static unsafe void VCL_Ixvotix_PlotLab_SLLevelDisplay_CALLBACKInvoke_CustomAxisLabelEvent_(Ixvotix.PlotLab.Native.SLLevelDisplay._CALLBACK_CustomAxisLabelEvent_* p0, int P1, double P2, sbyte** P3)
 {

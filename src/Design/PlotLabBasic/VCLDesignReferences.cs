@@ -4,8 +4,7 @@ namespace Ixvotix.Design.PlotLabBasic
 {
 	/// <summary>
 	/// Each design-time host makes sure the native VCL runtime is initialized before the base
-	/// designer constructor touches native components: a static constructor runs before any
-	/// instance constructor of the class or its base.
+	/// designer constructor touches native components.
 	/// </summary>
 	public class LocalControlDesigner : VclControlDesigner
 	{
