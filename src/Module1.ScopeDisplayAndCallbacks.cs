@@ -870,7 +870,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* axu(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MarkerClickEvent_* r, uint s)
 	{
-		bao((bc*)(void*)r);
+		bao((MarkerClickEventRoot*)(void*)r);
 		// Bit 0 selects whether the storage is released; other bits are ignored here.
 		if ((s & 1u) != 0u)
 		{
@@ -1187,7 +1187,7 @@ internal partial class Module1
 	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_OverChannelEvent_* p) { bag(p, 1u); }
 	internal unsafe static void FreeCallback(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomMouseLabelEvent_* p) { bak(p, 1u); }
 
-	internal unsafe static bc* ban(bc* r, Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_ t)
+	internal unsafe static MarkerClickEventRoot* ban(MarkerClickEventRoot* r, Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_ t)
 	{
 		// Pins the managed handler behind a GCHandle so native code can hold it; the handle is
 		// stored as a 32-bit int in the first slot of the native object, which assumes a 32-bit
@@ -1198,7 +1198,7 @@ internal partial class Module1
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static bc* ban(bc* s, bc* r)
+	internal unsafe static MarkerClickEventRoot* ban(MarkerClickEventRoot* s, MarkerClickEventRoot* r)
 	{
 		// Copy: the source's handle is read back, and a second, independent handle to the same
 		// target is allocated, so each native copy owns its own handle and can free it without
@@ -1213,7 +1213,7 @@ internal partial class Module1
     }
 
     [global::System.Diagnostics.DebuggerStepThrough]
-	internal unsafe static void bao(bc* r)
+	internal unsafe static void bao(MarkerClickEventRoot* r)
 	{
 		// Releases the handle written by ban, letting the managed handler be collected once no
 		// native object refers to it.
@@ -1225,7 +1225,7 @@ internal partial class Module1
 		*(int*)r = 0;
 	}
 
-	internal unsafe static Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_ bap(bc* r)
+	internal unsafe static Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_ bap(MarkerClickEventRoot* r)
 	{
 		Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_ result;
 		// Recovers the managed handler from the handle stored in the first slot; this only works

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using Vcl.Native;
 using Ixvotix.PlotLab.Native.Call;
-using b;
+using CrtImplementationDetails;
 
 internal partial class Module1
 {
@@ -124,13 +124,13 @@ internal partial class Module1
     }
 
     internal static unsafe void InitializeDefaultAppDomain(LanguageSupport* r) {
-        SetHandleMessage((e*)(void*)r, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        SetHandleMessage((StringRoot*)(void*)r, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         ahy();
     }
 
     [DebuggerStepThrough]
     internal static unsafe void RegisterUnloadEvents(LanguageSupport* r) {
-        SetHandleMessage((e*)(void*)r, "The C++ module failed to load during registration for the unload events.\n");
+        SetHandleMessage((StringRoot*)(void*)r, "The C++ module failed to load during registration for the unload events.\n");
         bgl(new EventHandler(DomainUnload));
     }
 
@@ -198,7 +198,7 @@ internal partial class Module1
         try {
             // The handle message is set before any work starts, so that if aim throws, bgi reports
             // this stage's text read back through GetHandleMessage.
-            SetHandleMessage((e*)(void*)r, "The C++ module failed to load.\n");
+            SetHandleMessage((StringRoot*)(void*)r, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             try {
             } finally {
@@ -215,26 +215,26 @@ internal partial class Module1
             if (s) {
                 Cleanup(r, t);
             }
-            bgi(GetHandleMessage((e*)(void*)r), t);
+            bgi(GetHandleMessage((StringRoot*)(void*)r), t);
         } catch {
             if (s) {
                 Cleanup(r, null);
             }
-            bgi(GetHandleMessage((e*)(void*)r), null);
+            bgi(GetHandleMessage((StringRoot*)(void*)r), null);
         }
     }
 
     internal static unsafe LanguageSupport* ConstructLanguageSupport(LanguageSupport* r) {
-        AllocateHandle((e*)(void*)r);
+        AllocateHandle((StringRoot*)(void*)r);
         return r;
     }
 
     internal static unsafe void DestructLanguageSupport(LanguageSupport* r) {
-        FreeHandle((e*)(void*)r);
+        FreeHandle((StringRoot*)(void*)r);
     }
 
     [DebuggerStepThrough]
-    internal unsafe static e* AllocateHandle(e* r) {
+    internal unsafe static StringRoot* AllocateHandle(StringRoot* r) {
         // A normal GCHandle with no target is allocated, and its value is stored in the first four
         // bytes at r. SetHandleMessage and GetHandleMessage read the handle back from that same
         // slot.
@@ -244,7 +244,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal unsafe static void FreeHandle(e* r) {
+    internal unsafe static void FreeHandle(StringRoot* r) {
         IntPtr value = new IntPtr(*(int*)r);
         GCHandle gCHandle = (GCHandle)value;
         // After Free, the slot is zeroed so that it no longer holds the freed handle value.
@@ -253,7 +253,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal unsafe static e* SetHandleMessage(e* r, string t) {
+    internal unsafe static StringRoot* SetHandleMessage(StringRoot* r, string t) {
         IntPtr value = new IntPtr(*(int*)r);
         GCHandle gCHandle = (GCHandle)value;
         // Replacing the target changes the message without allocating a new handle. The handle
@@ -262,7 +262,7 @@ internal partial class Module1
         return r;
     }
 
-    internal unsafe static string GetHandleMessage(e* r) {
+    internal unsafe static string GetHandleMessage(StringRoot* r) {
         IntPtr value = new IntPtr(*(int*)r);
         GCHandle gCHandle = (GCHandle)value;
         // The result is null until SetHandleMessage has run, because the handle was allocated with

@@ -6,6 +6,6 @@ namespace Ixvotix.PlotLab.Native.SLScope
     /// </summary>
     public struct _CALLBACK_MarkerClickEvent_
     {
-        internal global::bc Root;
+        internal global::MarkerClickEventRoot Root;
     }
 }

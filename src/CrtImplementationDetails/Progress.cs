@@ -1,4 +1,4 @@
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// How far one stage of the module's start has come.

@@ -1,10 +1,10 @@
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// One int slot holding a GC handle to a message (AllocateHandle, SetHandleMessage,
     /// GetHandleMessage, FreeHandle).
     /// </summary>
-    internal struct e
+    internal struct StringRoot
     {
         internal int Handle;
     }

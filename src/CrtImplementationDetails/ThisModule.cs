@@ -1,4 +1,4 @@
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// A type of this module, so that GetThisModuleHandle reaches the module that holds this code.

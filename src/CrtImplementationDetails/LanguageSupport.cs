@@ -1,4 +1,4 @@
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// The module's load state; its first slot is the handle of the message that a load error
@@ -6,6 +6,6 @@ namespace b
     /// </summary>
     internal struct LanguageSupport
     {
-        internal e Message;
+        internal StringRoot Message;
     }
 }
