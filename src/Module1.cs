@@ -46,21 +46,21 @@ internal partial class Module1
     internal static bool HasNativeDllMainReason() {
         // A field of all ones (0xFFFFFFFF) means no reason has been recorded, so ~reason is
         // nonzero exactly when some reason has been recorded.
-        return (byte)((~__native_dllmain_reason != 0u) ? 1 : 0) != 0;
+        return ~__native_dllmain_reason != 0u;
     }
 
     internal static bool IsNativeProcessAttach() {
-        return (byte)((__native_dllmain_reason == 1u) ? 1 : 0) != 0;
+        return __native_dllmain_reason == 1u;
     }
 
     internal static bool IsNativeProcessDetach() {
-        return (byte)((__native_dllmain_reason == 0u) ? 1 : 0) != 0;
+        return __native_dllmain_reason == 0u;
     }
 
     internal static bool HasNativeVcclritReason() {
         // This uses the same all-ones convention as HasNativeDllMainReason, applied to the vcclrit
         // reason.
-        return (byte)((~__native_vcclrit_reason != 0u) ? 1 : 0) != 0;
+        return ~__native_vcclrit_reason != 0u;
     }
 
     /// <summary>
@@ -69,26 +69,26 @@ internal partial class Module1
     /// (1) nor process detach (0).
     /// </summary>
     internal static bool IsOutsideLoaderLock() {
-        if (((~__native_dllmain_reason != 0u) ? '\x1' : '\0') == '\0') {
+        if (~__native_dllmain_reason == 0u) {
             return true;
         }
-        if (((~__native_vcclrit_reason != 0u) ? '\x1' : '\0') != '\0') {
+        if (~__native_vcclrit_reason != 0u) {
             return true;
         }
-        return (byte)((((__native_dllmain_reason != 1u) ? '\x1' : '\0') != '\0' && ((__native_dllmain_reason != 0u) ? '\x1' : '\0') != '\0') ? 1 : 0) != 0;
+        return __native_dllmain_reason != 1u && __native_dllmain_reason != 0u;
     }
 
     internal unsafe static int KeepAliveCallback(void* cookie) {
         // The cookie is ignored and the result is always 0. The call keeps a boxed constant alive
         // and nothing more.
-        GC.KeepAlive(2147483647);
+        GC.KeepAlive(int.MaxValue);
         return 0;
     }
 
     internal static bool NeedsInitialization() {
         // The first condition is ahu() with em clear. The second is ahv() with eo clear and
         // startup state still __uninitialized. Either one is enough.
-        return (byte)(((ahu() && !em) || (ahv() && !eo && __native_startup_state == __enative_startup_state.__uninitialized)) ? 1 : 0) != 0;
+        return (ahu() && !em) || (ahv() && !eo && __native_startup_state == __enative_startup_state.__uninitialized);
     }
 
     internal static bool IsProcessInitialized() {
@@ -124,13 +124,13 @@ internal partial class Module1
     }
 
     internal static unsafe void InitializeDefaultAppDomain(LanguageSupport* r) {
-        SetHandleMessage((StringRoot*)(void*)r, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        SetHandleMessage((StringRoot*)r, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         ahy();
     }
 
     [DebuggerStepThrough]
     internal static unsafe void RegisterUnloadEvents(LanguageSupport* r) {
-        SetHandleMessage((StringRoot*)(void*)r, "The C++ module failed to load during registration for the unload events.\n");
+        SetHandleMessage((StringRoot*)r, "The C++ module failed to load during registration for the unload events.\n");
         bgl(new EventHandler(DomainUnload));
     }
 
@@ -162,9 +162,9 @@ internal partial class Module1
         if (ee != 0 && Interlocked.Exchange(ref du, 1) == 0) {
             // The decrement result is captured before _app_exit_callback runs. aip then runs only
             // for the holder that took ep to zero, even if the callback throws.
-            bool r = Interlocked.Decrement(ref ep) == 0;
+            bool lastReference = Interlocked.Decrement(ref ep) == 0;
             _app_exit_callback();
-            if (r) {
+            if (lastReference) {
                 aip();
             }
         }
@@ -176,61 +176,54 @@ internal partial class Module1
         try {
             // This mirrors DomainUnload. It returns the reference that InitializeModule took, and
             // only the call that reaches zero runs aip.
-            bool t = Interlocked.Decrement(ref ep) == 0;
+            bool lastReference = Interlocked.Decrement(ref ep) == 0;
             RunAppExitCallback();
-            if (t) {
+            if (lastReference) {
                 aip();
             }
         } catch (Exception t) {
             // Any failure during cleanup is passed to bgk together with the original load
             // exception, so the first error is not lost.
             bgk(innerException, t);
-        } catch {
-            bgk(innerException, null);
         }
     }
 
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     internal static unsafe void InitializeModule(LanguageSupport* r) {
-        bool s = false;
+        bool counted = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try {
             // The handle message is set before any work starts, so that if aim throws, bgi reports
             // this stage's text read back through GetHandleMessage.
-            SetHandleMessage((StringRoot*)(void*)r, "The C++ module failed to load.\n");
+            SetHandleMessage((StringRoot*)r, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             try {
             } finally {
                 // The increment sits in the finally of an empty try so that a thread abort cannot
-                // land between taking the count and setting s. s therefore tells the catch blocks
-                // exactly whether ep holds a reference that Cleanup must give back.
+                // land between taking the count and setting counted. counted therefore tells the
+                // catch block exactly whether ep holds a reference that Cleanup must give back.
                 Interlocked.Increment(ref ep);
-                s = true;
+                counted = true;
             }
             // Only this call can fail after the reference is counted. Any throw from it reaches a
-            // catch with s already true.
+            // catch with counted already true.
             aim(r);
         } catch (Exception t) {
-            if (s) {
+            if (counted) {
                 Cleanup(r, t);
             }
-            bgi(GetHandleMessage((StringRoot*)(void*)r), t);
-        } catch {
-            if (s) {
-                Cleanup(r, null);
-            }
-            bgi(GetHandleMessage((StringRoot*)(void*)r), null);
+            bgi(GetHandleMessage((StringRoot*)r), t);
         }
     }
 
     internal static unsafe LanguageSupport* ConstructLanguageSupport(LanguageSupport* r) {
-        AllocateHandle((StringRoot*)(void*)r);
+        AllocateHandle((StringRoot*)r);
         return r;
     }
 
     internal static unsafe void DestructLanguageSupport(LanguageSupport* r) {
-        FreeHandle((StringRoot*)(void*)r);
+        FreeHandle((StringRoot*)r);
     }
 
     [DebuggerStepThrough]
@@ -246,28 +239,28 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static void FreeHandle(StringRoot* r) {
         IntPtr value = new IntPtr(*(int*)r);
-        GCHandle gCHandle = (GCHandle)value;
+        GCHandle gcHandle = (GCHandle)value;
         // After Free, the slot is zeroed so that it no longer holds the freed handle value.
-        gCHandle.Free();
+        gcHandle.Free();
         *(int*)r = 0;
     }
 
     [DebuggerStepThrough]
     internal unsafe static StringRoot* SetHandleMessage(StringRoot* r, string t) {
         IntPtr value = new IntPtr(*(int*)r);
-        GCHandle gCHandle = (GCHandle)value;
+        GCHandle gcHandle = (GCHandle)value;
         // Replacing the target changes the message without allocating a new handle. The handle
         // must have come from AllocateHandle.
-        gCHandle.Target = t;
+        gcHandle.Target = t;
         return r;
     }
 
     internal unsafe static string GetHandleMessage(StringRoot* r) {
         IntPtr value = new IntPtr(*(int*)r);
-        GCHandle gCHandle = (GCHandle)value;
+        GCHandle gcHandle = (GCHandle)value;
         // The result is null until SetHandleMessage has run, because the handle was allocated with
         // a null target.
-        return (string)gCHandle.Target;
+        return (string)gcHandle.Target;
     }
 
     [DebuggerStepThrough]
@@ -291,7 +284,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     internal static bool IsLockCreated() {
-        return (byte)((ajc() != null) ? 1 : 0) != 0;
+        return ajc() != null;
     }
 
     [DebuggerStepThrough]
@@ -331,24 +324,24 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     internal static bool TryEnterLock() {
-        bool flag = false;
+        bool entered = false;
         // When no lock exists, this does nothing and returns false. Callers pair TryExitLock with
         // a TryEnterLock that returned true.
         if (IsLockCreated()) {
             Monitor.Enter(ajc());
-            flag = true;
+            entered = true;
         }
-        return (byte)(flag ? 1 : 0) != 0;
+        return entered;
     }
 
     [DebuggerStepThrough]
     internal static bool TryExitLock() {
-        bool flag = false;
+        bool exited = false;
         if (IsLockCreated()) {
             Monitor.Exit(ajc());
-            flag = true;
+            exited = true;
         }
-        return (byte)(flag ? 1 : 0) != 0;
+        return exited;
     }
 
     [DebuggerStepThrough]
@@ -369,9 +362,8 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     internal unsafe static int _initatexit_m() {
-        bool flag = true;
         int result = 0;
-        if (AddLockReferenceAndCheck() == flag) {
+        if (AddLockReferenceAndCheck()) {
             // 128 bytes hold 32 entries of 4 bytes, which is why fb is set to 32. Begin and end
             // both start at the encoded base, so the list starts out empty.
             IntPtr intPtr = Marshal.AllocHGlobal(128);
@@ -386,8 +378,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     internal unsafe static int _initatexit_app_domain() {
-        bool flag = true;
-        if (AddLockReferenceAndCheck() == flag) {
+        if (AddLockReferenceAndCheck()) {
             IntPtr intPtr = Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
             __onexitend_app_domain = __onexitbegin_app_domain;
