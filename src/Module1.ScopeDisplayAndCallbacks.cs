@@ -870,44 +870,41 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* axu(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MarkerClickEvent_* r, uint s)
 	{
-		bao((MarkerClickEventRoot*)(void*)r);
+		bao((MarkerClickEventRoot*)r);
 		// Bit 0 selects whether the storage is released; other bits are ignored here.
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void* axy(Ixvotix.PlotLab.Native.SLScope._CALLBACK_EventHandler_* r, uint s)
 	{
-		DestroyEventHandlerRoot((EventHandlerRoot*)(void*)r);
+		DestroyEventHandlerRoot((EventHandlerRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void aya(Ixvotix.PlotLab.Native.SLScope._CALLBACK_EventHandler_* r, int P1)
 	{
 		// The native callback object and the wrapper share one address, so the pointer is
 		// reinterpreted directly before its managed delegate is looked up and invoked.
-		EventHandlerRoot* pObject = (EventHandlerRoot*)(void*)r;
+		EventHandlerRoot* pObject = (EventHandlerRoot*)r;
 		GetEventHandlerRoot(pObject).Delegate(P1);
 	}
 
 	internal unsafe static void* ayc(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MouseEventHandler_* r, uint s)
 	{
-		DestroyMouseEventHandlerRoot((MouseEventHandlerRoot*)(void*)r);
+		DestroyMouseEventHandlerRoot((MouseEventHandlerRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	/// <summary>
@@ -916,47 +913,44 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void aye(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MouseEventHandler_* r, int P1, int P2, byte P3, int P4, int P5)
 	{
-		MouseEventHandlerRoot* pObject = (MouseEventHandlerRoot*)(void*)r;
+		MouseEventHandlerRoot* pObject = (MouseEventHandlerRoot*)r;
 		GetMouseEventHandlerRoot(pObject).Delegate(P1, (global::Vcl.MouseButton)P2, P3, P4, P5);
 	}
 
 	internal unsafe static void* ayg(Ixvotix.PlotLab.Native.SLScope._CALLBACK_PositionChangeEvent_* r, uint s)
 	{
-		DestroyPositionChangeEventRoot((PositionChangeEventRoot*)(void*)r);
+		DestroyPositionChangeEventRoot((PositionChangeEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void ayi(Ixvotix.PlotLab.Native.SLScope._CALLBACK_PositionChangeEvent_* r, int P1, int P2, double* P3, double* P4)
 	{
-		PositionChangeEventRoot* pObject = (PositionChangeEventRoot*)(void*)r;
+		PositionChangeEventRoot* pObject = (PositionChangeEventRoot*)r;
 		GetPositionChangeEventRoot(pObject).Delegate(P1, P2, new Ixvotix.PlotLab.RealPoint(P3), new Ixvotix.PlotLab.RealPoint(P4));
 	}
 
 	internal unsafe static void* ayk(Ixvotix.PlotLab.Native.SLScope._CALLBACK_SampleDrawEvent_* r, uint s)
 	{
-		DestroySampleDrawEventRoot((SampleDrawEventRoot*)(void*)r);
+		DestroySampleDrawEventRoot((SampleDrawEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void* ayo(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChannelDrawEvent_* r, uint s)
 	{
-		DestroyChannelDrawEventRoot((ChannelDrawEventRoot*)(void*)r);
+		DestroyChannelDrawEventRoot((ChannelDrawEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	/// <summary>
@@ -965,70 +959,66 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ayq(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChannelDrawEvent_* r, int P1, int P2, double* P3, int P4, [MarshalAs(UnmanagedType.U1)] bool P5)
 	{
-		ChannelDrawEventRoot* pObject = (ChannelDrawEventRoot*)(void*)r;
+		ChannelDrawEventRoot* pObject = (ChannelDrawEventRoot*)r;
 		GetChannelDrawEventRoot(pObject).Delegate(P1, P2, P3, P4, P5);
 	}
 
 	internal unsafe static void* ays(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChartItemClickEvent_* r, uint s)
 	{
-		DestroyChartItemClickEventRoot((ChartItemClickEventRoot*)(void*)r);
+		DestroyChartItemClickEventRoot((ChartItemClickEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void ayu(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChartItemClickEvent_* r, int P1, int P2, bool* P3)
 	{
-		ChartItemClickEventRoot* pObject = (ChartItemClickEventRoot*)(void*)r;
+		ChartItemClickEventRoot* pObject = (ChartItemClickEventRoot*)r;
 		GetChartItemClickEventRoot(pObject).Delegate(P1, P2, ref *P3);
 	}
 
 	internal unsafe static void* ayw(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomStepEvent_* r, uint s)
 	{
-		DestroyCustomStepEventRoot((CustomStepEventRoot*)(void*)r);
+		DestroyCustomStepEventRoot((CustomStepEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void ayy(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomStepEvent_* r, int P1, double P2, double* P3, bool* P4)
 	{
-		CustomStepEventRoot* pObject = (CustomStepEventRoot*)(void*)r;
+		CustomStepEventRoot* pObject = (CustomStepEventRoot*)r;
 		GetCustomStepEventRoot(pObject).Delegate(P1, P2, ref *P3, ref *P4);
 	}
 
 	internal unsafe static void* aza(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ToolBarButtonClickEvent_* r, uint s)
 	{
-		DestroyToolBarButtonClickEventRoot((ToolBarButtonClickEventRoot*)(void*)r);
+		DestroyToolBarButtonClickEventRoot((ToolBarButtonClickEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void azc(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ToolBarButtonClickEvent_* r, int P1, bool* P2)
 	{
-		ToolBarButtonClickEventRoot* pObject = (ToolBarButtonClickEventRoot*)(void*)r;
+		ToolBarButtonClickEventRoot* pObject = (ToolBarButtonClickEventRoot*)r;
 		GetToolBarButtonClickEventRoot(pObject).Delegate(P1, ref *P2);
 	}
 
 	internal unsafe static void* aze(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomAxisLabelEvent_* r, uint s)
 	{
-		DestroyCustomAxisLabelEventRoot((CustomAxisLabelEventRoot*)(void*)r);
+		DestroyCustomAxisLabelEventRoot((CustomAxisLabelEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	/// <summary>
@@ -1037,7 +1027,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void azg(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomAxisLabelEvent_* r, int P1, double P2, sbyte** P3)
 	{
-		CustomAxisLabelEventRoot* pObject = (CustomAxisLabelEventRoot*)(void*)r;
+		CustomAxisLabelEventRoot* pObject = (CustomAxisLabelEventRoot*)r;
 		// Dereferenced without a null check, so the native side must always supply a valid string
 		// pointer.
 		sbyte* ptr = *P3;
@@ -1049,102 +1039,94 @@ internal partial class Module1
 
 	internal unsafe static void* azi(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ChannelClickEvent_* r, uint s)
 	{
-		DestroyChannelClickEventRoot((ChannelClickEventRoot*)(void*)r);
+		DestroyChannelClickEventRoot((ChannelClickEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void* azm(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ZoomChangedEvent_* r, uint s)
 	{
-		DestroyZoomChangedEventRoot((ZoomChangedEventRoot*)(void*)r);
+		DestroyZoomChangedEventRoot((ZoomChangedEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void azo(Ixvotix.PlotLab.Native.SLScope._CALLBACK_ZoomChangedEvent_* r, int P1, int P2, double* P3)
 	{
-		ZoomChangedEventRoot* pObject = (ZoomChangedEventRoot*)(void*)r;
+		ZoomChangedEventRoot* pObject = (ZoomChangedEventRoot*)r;
 		GetZoomChangedEventRoot(pObject).Delegate(P1, (Ixvotix.PlotLab.ZoomOperation)P2, new Ixvotix.PlotLab.RealRanges(P3));
 	}
 
 	internal unsafe static void* azq(Ixvotix.PlotLab.Native.SLScope._CALLBACK_DataToolTipEvent_* r, uint s)
 	{
-		DestroyDataToolTipEventRoot((DataToolTipEventRoot*)(void*)r);
+		DestroyDataToolTipEventRoot((DataToolTipEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void* azu(Ixvotix.PlotLab.Native.SLScope._CALLBACK_KeyEventHandler_* r, uint s)
 	{
-		DestroyKeyEventHandlerRoot((KeyEventHandlerRoot*)(void*)r);
+		DestroyKeyEventHandlerRoot((KeyEventHandlerRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void* azy(Ixvotix.PlotLab.Native.SLScope._CALLBACK_KeyPressEventHandler_* r, uint s)
 	{
-		DestroyKeyPressEventHandlerRoot((KeyPressEventHandlerRoot*)(void*)r);
+		DestroyKeyPressEventHandlerRoot((KeyPressEventHandlerRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void* bac(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MouseMoveEventHandler_* r, uint s)
 	{
-		DestroyMouseMoveEventHandlerRoot((MouseMoveEventHandlerRoot*)(void*)r);
+		DestroyMouseMoveEventHandlerRoot((MouseMoveEventHandlerRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void bae(Ixvotix.PlotLab.Native.SLScope._CALLBACK_MouseMoveEventHandler_* r, int P1, byte P2, int P3, int P4)
 	{
-		MouseMoveEventHandlerRoot* pObject = (MouseMoveEventHandlerRoot*)(void*)r;
+		MouseMoveEventHandlerRoot* pObject = (MouseMoveEventHandlerRoot*)r;
 		GetMouseMoveEventHandlerRoot(pObject).Delegate(P1, P2, P3, P4);
 	}
 
 	internal unsafe static void* bag(Ixvotix.PlotLab.Native.SLScope._CALLBACK_OverChannelEvent_* r, uint s)
 	{
-		DestroyOverChannelEventRoot((OverChannelEventRoot*)(void*)r);
+		DestroyOverChannelEventRoot((OverChannelEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	internal unsafe static void* bak(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomMouseLabelEvent_* r, uint s)
 	{
-		DestroyCustomMouseLabelEventRoot((CustomMouseLabelEventRoot*)(void*)r);
+		DestroyCustomMouseLabelEventRoot((CustomMouseLabelEventRoot*)r);
 		if ((s & 1u) != 0u)
 		{
 			delete(r);
 		}
-		void* result = r;
-		return result;
+		return r;
 	}
 
 	/// <summary>
@@ -1153,7 +1135,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void bam(Ixvotix.PlotLab.Native.SLScope._CALLBACK_CustomMouseLabelEvent_* r, int P1, double P2, double P3, sbyte** P4)
 	{
-		CustomMouseLabelEventRoot* pObject = (CustomMouseLabelEventRoot*)(void*)r;
+		CustomMouseLabelEventRoot* pObject = (CustomMouseLabelEventRoot*)r;
 		sbyte* ptr = *P4;
 		string label = new string(ptr);
 		GetCustomMouseLabelEventRoot(pObject).Delegate(P1, P2, P3, ref label);
@@ -1227,13 +1209,11 @@ internal partial class Module1
 
 	internal unsafe static Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_ bap(MarkerClickEventRoot* r)
 	{
-		Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_ result;
 		// Recovers the managed handler from the handle stored in the first slot; this only works
 		// while the slot still holds a live handle from ban, not after bao has cleared it.
 		IntPtr intPtr = new IntPtr(*(int*)r);
 		System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)intPtr;
-		result = (Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_)gcHandle.Target;
-		return result;
+		return (Ixvotix.PlotLab.Native.SLScope._MarkerClickEventBase_)gcHandle.Target;
 	}
 
 	// Lookups of base classes that this part of the program does not hold: a direct lookup, then 0.
