@@ -32,11 +32,9 @@ public class _PositionChangeEvent_ : _PositionChangeEventBase_
 //_>_IMPLEM
 	public override void Delegate(int P1, int P2, RealPoint P3, RealPoint P4)
 	{
-		PositionChangeEventArgs r = null;
-
 		// Only P2, P3 and P4 reach the handler; P1 is not forwarded. The args object is created
 		// fresh for each callback, so handlers cannot carry state between calls through it.
-		r = new PositionChangeEventArgs( P2, P3, P4 );
+		PositionChangeEventArgs r = new PositionChangeEventArgs( P2, P3, P4 );
 		mCallBack( mOwner, r );
 	}
 
@@ -130,11 +128,9 @@ public class _ChannelDrawEvent_ : _ChannelDrawEventBase_
 //_>_IMPLEM
 	public override unsafe void Delegate(int P1, int P2, double* P3, int P4, [MarshalAs(UnmanagedType.U1)] bool P5)
 	{
-		ChannelDrawEventArgs r = null;
-
 		// P3 is a raw pointer into memory supplied by the native caller, and P4 is passed along
 		// with it. The args object receives the pointer itself, not a managed copy of the data.
-		r = new ChannelDrawEventArgs( P2, P3, P4, P5 );
+		ChannelDrawEventArgs r = new ChannelDrawEventArgs( P2, P3, P4, P5 );
 		mCallBack( mOwner, r );
 	}
 
@@ -222,9 +218,7 @@ public class _ChartItemClickEvent_ : _ChartItemClickEventBase_
 //_>_IMPLEM
 	public override void Delegate(int P1, int P2, ref bool P3)
 	{
-		ChartItemClickEventArgs r = null;
-
-		r = new ChartItemClickEventArgs( P2, P3 );
+		ChartItemClickEventArgs r = new ChartItemClickEventArgs( P2, P3 );
 		mCallBack( mOwner, r );
 		// The native caller passed P3 by reference, so copying Handled back is how the handler's
 		// decision reaches the control. Without this line, a handler setting Handled would have no
@@ -310,11 +304,9 @@ public class _CustomStepEvent_ : _CustomStepEventBase_
 //_>_IMPLEM
 	public override void Delegate(int P1, double P2, ref double P3, ref bool P4)
 	{
-		CustomStepEventArgs r = null;
-
 		// The current P3 and P4 are passed in as starting values. A handler that changes nothing
 		// therefore returns them unchanged.
-		r = new CustomStepEventArgs( P2, P3, P4 );
+		CustomStepEventArgs r = new CustomStepEventArgs( P2, P3, P4 );
 		mCallBack( mOwner, r );
 		// P3 and P4 are by-reference values owned by the native caller. Step and Draw are written
 		// back after the handler runs, so the handler can replace the step value passed in and
@@ -405,11 +397,9 @@ public class _ToolBarButtonClickEvent_ : _ToolBarButtonClickEventBase_
 //_>_IMPLEM
 	public override void Delegate(int P1, ref bool P2)
 	{
-		ToolBarButtonClickEventArgs r = null;
-
 		// The incoming Handled state is passed to the handler, so it sees the value the control
 		// supplied.
-		r = new ToolBarButtonClickEventArgs( P2 );
+		ToolBarButtonClickEventArgs r = new ToolBarButtonClickEventArgs( P2 );
 		mCallBack( mOwner, r );
 		// As with chart item clicks, Handled is the only value returned to the native side through
 		// the by-reference P2.
@@ -494,10 +484,8 @@ public class _CustomAxisLabelEvent_ : _CustomAxisLabelEventBase_
 //_>_IMPLEM
 	public override void Delegate(int P1, double P2, ref string P3)
 	{
-		CustomAxisLabelEventArgs r = null;
-
 		// The current label text is handed to the handler as the starting AxisLabel.
-		r = new CustomAxisLabelEventArgs( P2, P3 );
+		CustomAxisLabelEventArgs r = new CustomAxisLabelEventArgs( P2, P3 );
 		mCallBack( mOwner, r );
 		P3 = r.AxisLabel;
 	}
@@ -580,11 +568,9 @@ public class _ZoomChangedEvent_ : _ZoomChangedEventBase_
 //_>_IMPLEM
 	public override void Delegate(int P1, ZoomOperation P2, RealRanges P3)
 	{
-		ZoomChangedEventArgs r = null;
-
 		// Only the zoom operation and the ranges are forwarded. Nothing is returned to the native
 		// caller.
-		r = new ZoomChangedEventArgs( P2, P3 );
+		ZoomChangedEventArgs r = new ZoomChangedEventArgs( P2, P3 );
 		mCallBack( mOwner, r );
 	}
 

@@ -7,18 +7,15 @@ namespace Ixvotix.PlotLab.Native {
 	/// </summary>
 	public class TSLDisplayAxisZoom {
 		public static double GetMax( int Instance ) {
-			double ret = Module1.mblDisplayAxisZoom_Set_GetMax( Instance );
-			return ret;
+			return Module1.mblDisplayAxisZoom_Set_GetMax( Instance );
 		}
 
 		public static double GetMin( int Instance ) {
-			double ret = Module1.mblDisplayAxisZoom_Set_GetMin( Instance );
-			return ret;
+			return Module1.mblDisplayAxisZoom_Set_GetMin( Instance );
 		}
 
 		public static bool GetIsZoomed( int Instance ) {
-			bool ret = Module1.mblDisplayAxisZoom_Set_GetIsZoomed( Instance );
-			return ret;
+			return Module1.mblDisplayAxisZoom_Set_GetIsZoomed( Instance );
 		}
 
 	}
@@ -107,7 +104,6 @@ namespace Ixvotix.PlotLab.Native {
 		/// maps to an empty string.
 		/// </summary>
 		public static unsafe string GetToolTipText( int Instance ) {
-			string ret;
 			int retPtr = Module1.mblDataDisplay_Get_GetToolTipText( Instance );
 			if ( retPtr != 0 ) {
 				// The text is copied into a managed string before the native string is destroyed;
@@ -117,9 +113,8 @@ namespace Ixvotix.PlotLab.Native {
 				// would double-free it.
 				Module1.VCL_DestroyAnsiString(retPtr);
 				return cRet;
-			} else
-				ret = "";
-			return ret;
+			}
+			return "";
 		}
 
 		public static void InvalidateRefresh( int Instance ) {
@@ -214,23 +209,19 @@ namespace Ixvotix.PlotLab.Native {
 		}
 
 		public static bool GetCanRedoZoom( int Instance ) {
-			bool ret = Module1.mblDataDisplay_Set_GetCanRedoZoom( Instance );
-			return ret;
+			return Module1.mblDataDisplay_Set_GetCanRedoZoom( Instance );
 		}
 
 		public static bool GetCanUndoZoom( int Instance ) {
-			bool ret = Module1.mblDataDisplay_Set_GetCanUndoZoom( Instance );
-			return ret;
+			return Module1.mblDataDisplay_Set_GetCanUndoZoom( Instance );
 		}
 
 		public static bool GetCanZoomOut( int Instance ) {
-			bool ret = Module1.mblDataDisplay_Set_GetCanZoomOut( Instance );
-			return ret;
+			return Module1.mblDataDisplay_Set_GetCanZoomOut( Instance );
 		}
 
 		public static bool GetCanZoomIn( int Instance ) {
-			bool ret = Module1.mblDataDisplay_Set_GetCanZoomIn( Instance );
-			return ret;
+			return Module1.mblDataDisplay_Set_GetCanZoomIn( Instance );
 		}
 
 		public static void SetHold( int Instance, bool AValue ) {
@@ -238,8 +229,7 @@ namespace Ixvotix.PlotLab.Native {
 		}
 
 		public static bool GetVC_Hold( int Instance ) {
-			bool ret = Module1.mblDataDisplay_Set_GetVC_Hold( Instance );
-			return ret;
+			return Module1.mblDataDisplay_Set_GetVC_Hold( Instance );
 		}
 
 	}
@@ -258,28 +248,23 @@ namespace Ixvotix.PlotLab.Native {
 
 	public class TSLDisplayZoom {
 		public static double GetYMax( int Instance ) {
-			double ret = Module1.mblDisplayZoom_Set_GetYMax( Instance );
-			return ret;
+			return Module1.mblDisplayZoom_Set_GetYMax( Instance );
 		}
 
 		public static double GetYMin( int Instance ) {
-			double ret = Module1.mblDisplayZoom_Set_GetYMin( Instance );
-			return ret;
+			return Module1.mblDisplayZoom_Set_GetYMin( Instance );
 		}
 
 		public static double GetXMax( int Instance ) {
-			double ret = Module1.mblDisplayZoom_Set_GetXMax( Instance );
-			return ret;
+			return Module1.mblDisplayZoom_Set_GetXMax( Instance );
 		}
 
 		public static double GetXMin( int Instance ) {
-			double ret = Module1.mblDisplayZoom_Set_GetXMin( Instance );
-			return ret;
+			return Module1.mblDisplayZoom_Set_GetXMin( Instance );
 		}
 
 		public static bool GetIsZoomed( int Instance ) {
-			bool ret = Module1.mblDisplayZoom_Set_GetIsZoomed( Instance );
-			return ret;
+			return Module1.mblDisplayZoom_Set_GetIsZoomed( Instance );
 		}
 
 	}
@@ -308,8 +293,7 @@ namespace Ixvotix.PlotLab.Native {
 		/// native component.
 		/// </summary>
 		public static UInt32 GetRefreshInterval( int Instance ) {
-			UInt32 ret = Module1.mblDataChart_Set_GetRefreshInterval( Instance );
-			return ret;
+			return Module1.mblDataChart_Set_GetRefreshInterval( Instance );
 		}
 
 		public static void SetRefreshInterval( int Instance, UInt32 AValue ) {

@@ -7,8 +7,7 @@ public class TSLDisplayLevelView
     /// </summary>
     public static int GetLevelLabel(int Instance)
     {
-	int RetVal = Module1.bmc(Instance);
-	return RetVal;
+	return Module1.bmc(Instance);
     }
 
     /// <summary>

@@ -18,7 +18,7 @@ public class TSLLevelAxis
             Module1.bmb(Instance, ntsValue);
             // The buffer is freed only after the native call returns, so the native side must not
             // keep the pointer.
-            IntPtr ptrNtsValue = new IntPtr(ntsValue); Marshal.FreeHGlobal(ptrNtsValue);
+            Marshal.FreeHGlobal((IntPtr)ntsValue);
 	}
 	
 

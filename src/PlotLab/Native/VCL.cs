@@ -174,8 +174,7 @@ namespace Ixvotix.PlotLab.Native
 
         public static double GetSampleRateProp(int Instance)
         {
-            double ret = Module1.mblBasicWaterfallData_Set_GetSampleRateProp(Instance);
-            return ret;
+            return Module1.mblBasicWaterfallData_Set_GetSampleRateProp(Instance);
         }
 
         public static void SetSampleRateProp(int Instance, double Value)
@@ -200,8 +199,7 @@ namespace Ixvotix.PlotLab.Native
     {
         public static bool GetReversed(int Instance)
         {
-            bool ret = Module1.mblWaterfallXAxis_Set_GetReversed(Instance);
-            return ret;
+            return Module1.mblWaterfallXAxis_Set_GetReversed(Instance);
         }
 
         public static void SetReversedProp(int Instance, bool AValue)
@@ -253,8 +251,7 @@ namespace Ixvotix.PlotLab.Native
         /// </summary>
         public static UInt32 GetRefreshInterval(int Instance)
         {
-            UInt32 ret = Module1.mblBasicWaterfall_Set_GetRefreshInterval(Instance);
-            return ret;
+            return Module1.mblBasicWaterfall_Set_GetRefreshInterval(Instance);
         }
 
         public static void SetRefreshInterval(int Instance, UInt32 AValue)
@@ -279,8 +276,7 @@ namespace Ixvotix.PlotLab.Native
 
         public static double GetToolTipZValue(int Instance)
         {
-            double ret = Module1.mblWaterfall_Set_GetToolTipZValue(Instance);
-            return ret;
+            return Module1.mblWaterfall_Set_GetToolTipZValue(Instance);
         }
 
         /// <summary>
@@ -289,8 +285,7 @@ namespace Ixvotix.PlotLab.Native
         /// </summary>
         public static int GetWaterfallDataView(int Instance)
         {
-            int ret = Module1.mblWaterfall_Set_GetWaterfallDataView(Instance);
-            return ret;
+            return Module1.mblWaterfall_Set_GetWaterfallDataView(Instance);
         }
 
         /// <summary>
@@ -298,8 +293,7 @@ namespace Ixvotix.PlotLab.Native
         /// </summary>
         public static int GetVC_Data(int Instance)
         {
-            int ret = Module1.mblWaterfall_Set_GetVC_Data(Instance);
-            return ret;
+            return Module1.mblWaterfall_Set_GetVC_Data(Instance);
         }
 
     }
@@ -348,14 +342,12 @@ namespace Ixvotix.PlotLab.Native
         /// </summary>
         public static double GetValueAt(int Instance, Int32 X, Int32 Y)
         {
-            double ret = Module1.mblWaterfallDataView_Set_GetValueAt(Instance, X, Y);
-            return ret;
+            return Module1.mblWaterfallDataView_Set_GetValueAt(Instance, X, Y);
         }
 
         public static double GetValueAtScale(int Instance, Double X, Double Y)
         {
-            double ret = Module1.mblWaterfallDataView_Set_GetValueAtScale(Instance, X, Y);
-            return ret;
+            return Module1.mblWaterfallDataView_Set_GetValueAtScale(Instance, X, Y);
         }
 
     }
@@ -369,7 +361,6 @@ namespace Ixvotix.PlotLab.Native
         /// </summary>
         public static unsafe string GetAxisLabelText(int Instance)
         {
-            string ret;
             int retPtr = Module1.mblWaterfallYAxis_Get_GetAxisLabelText(Instance);
             if (retPtr != 0)
             {
@@ -379,9 +370,7 @@ namespace Ixvotix.PlotLab.Native
                 Module1.VCL_DestroyAnsiString(retPtr);
                 return cRet;
             }
-            else
-                ret = "";
-            return ret;
+            return "";
         }
 
     }

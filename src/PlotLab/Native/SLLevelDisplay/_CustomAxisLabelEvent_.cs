@@ -22,12 +22,10 @@ public class _CustomAxisLabelEvent_ : _CustomAxisLabelEventBase_
     /// </summary>
     public override void Delegate(int  P1, double  P2, ref string  P3)
     {
-        CustomAxisLabelEventArgs r = null;
-        
-        r = new CustomAxisLabelEventArgs(    P2,     P3);
+        CustomAxisLabelEventArgs r = new CustomAxisLabelEventArgs(    P2,     P3);
         // mCallBack must already be set through AddReff, because it is invoked without a null
         // check.
-        mCallBack(mOwner, r);; /* Calling EventHandler */
+        mCallBack(mOwner, r);
         P3 = r.AxisLabel;
     }
     

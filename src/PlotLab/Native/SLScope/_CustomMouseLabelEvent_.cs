@@ -25,8 +25,7 @@ public class _CustomMouseLabelEvent_ : _CustomMouseLabelEventBase_
 	/// </summary>
 	public override void Delegate( int P1, double P2, double P3, ref string P4 )
 	{
-		CustomMouseLabelEventArgs e = null;
-		e = new CustomMouseLabelEventArgs( P2, P3, P4 );
+		CustomMouseLabelEventArgs e = new CustomMouseLabelEventArgs( P2, P3, P4 );
 		// Handlers see mOwner, not this wrapper, as the sender. A handler that throws propagates
 		// out of this call.
 		mCallBack( mOwner, e );
@@ -97,8 +96,7 @@ public class TSLBasicDisplayZone {
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	static public bool GetVC_IsDynamic(System.Int32 Instance) {
-		bool r = PlotLabBasicNativeCpp.Module1.bgo(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bgo(Instance);
 	}
 }
 public class TSLBasicDisplayZones {}
@@ -113,8 +111,7 @@ public class TSLScopeChannelMarker {
 		PlotLabBasicNativeCpp.Module1.bgp(Instance, AValue);
 	}
 	static public System.Int32 GetGroupIndex(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bgq(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bgq(Instance);
 	}
 }
 public class TSLScopeChannelMarkers {
@@ -123,12 +120,10 @@ public class TSLScopeChannelMarkers {
 	/// elsewhere are doubles.
 	/// </summary>
 	static public System.Int32 AddMarkerAt(System.Int32 Instance,System.Int32 AMarkerGroupIndex,System.Int32 XValue) {
-		int r = PlotLabBasicNativeCpp.Module1.bgr(Instance, AMarkerGroupIndex, XValue);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bgr(Instance, AMarkerGroupIndex, XValue);
 	}
 	static public System.Int32 AddMarkerAtCurrentPos(System.Int32 Instance,System.Int32 AMarkerGroupIndex) {
-		int r = PlotLabBasicNativeCpp.Module1.bgs(Instance, AMarkerGroupIndex);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bgs(Instance, AMarkerGroupIndex);
 	}
 }
 public class TSLDisplayLabel {}
@@ -137,8 +132,7 @@ public class TSLDisplayCursorChannelLink {
 		PlotLabBasicNativeCpp.Module1.bgt(Instance, AValue);
 	}
 	static public System.Int32 GetChannelIndex(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bgu(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bgu(Instance);
 	}
 }
 public class TSLDisplayCursorChannelLinks {}
@@ -150,15 +144,13 @@ public class TSLLegendViewButtonSettings {}
 /// </summary>
 public class TSLDisplayCursorPosition {
 	static public System.Double GetY(System.Int32 Instance) {
-		double r = PlotLabBasicNativeCpp.Module1.bgv(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bgv(Instance);
 	}
 	static public void SetY(System.Int32 Instance,System.Double AValue) {
 		PlotLabBasicNativeCpp.Module1.bgw(Instance, AValue);
 	}
 	static public System.Double GetX(System.Int32 Instance) {
-		double r = PlotLabBasicNativeCpp.Module1.bgx(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bgx(Instance);
 	}
 	static public void SetX(System.Int32 Instance,System.Double AValue) {
 		PlotLabBasicNativeCpp.Module1.bgy(Instance, AValue);
@@ -170,41 +162,35 @@ public class TSLDisplayCursorPosition {
 /// </summary>
 public class TSLDisplayCursorLink {
 	static public System.Int32 GetEndCursorIndex(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bgz(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bgz(Instance);
 	}
 	static public void SetEndCursorIndex(System.Int32 Instance,System.Int32 AValue) {
 		PlotLabBasicNativeCpp.Module1.bha(Instance, AValue);
 	}
 	static public System.Int32 GetBeginCursorIndex(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bhb(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhb(Instance);
 	}
 	static public void SetBeginCursorIndex(System.Int32 Instance,System.Int32 AValue) {
 		PlotLabBasicNativeCpp.Module1.bhc(Instance, AValue);
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	static public bool GetVC_IsDynamic(System.Int32 Instance) {
-		bool r = PlotLabBasicNativeCpp.Module1.bhd(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhd(Instance);
 	}
 }
 public class TSLDisplayCursorLinkList {
 	static public System.Int32 GetCount(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bhe(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhe(Instance);
 	}
 }
 public class TSLAssociatedChannelLinkList {
 	static public System.Int32 GetCount(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bhf(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhf(Instance);
 	}
 }
 public class TSLAssociatedCursorList {
 	static public System.Int32 GetCount(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bhg(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhg(Instance);
 	}
 }
 /// <summary>
@@ -213,36 +199,31 @@ public class TSLAssociatedCursorList {
 /// </summary>
 public class TSLDisplayChannelLink {
 	static public System.Int32 GetSecondChannelIndex(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bhh(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhh(Instance);
 	}
 	static public void SetSecondChannelIndex(System.Int32 Instance,System.Int32 AValue) {
 		PlotLabBasicNativeCpp.Module1.bhi(Instance, AValue);
 	}
 	static public System.Int32 GetFirstChannelIndex(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bhj(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhj(Instance);
 	}
 	static public void SetFirstChannelIndex(System.Int32 Instance,System.Int32 AValue) {
 		PlotLabBasicNativeCpp.Module1.bhk(Instance, AValue);
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	static public bool GetVC_IsDynamic(System.Int32 Instance) {
-		bool r = PlotLabBasicNativeCpp.Module1.bhl(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhl(Instance);
 	}
 }
 public class TSLDisplayCursor {
 	static public System.Int32 GetYAxisIndex(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bhm(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhm(Instance);
 	}
 	static public void SetYAxisIndex(System.Int32 Instance,System.Int32 AValue) {
 		PlotLabBasicNativeCpp.Module1.bhn(Instance, AValue);
 	}
 	static public System.Int32 GetXAxisIndex(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bho(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bho(Instance);
 	}
 	static public void SetXAxisIndex(System.Int32 Instance,System.Int32 AValue) {
 		PlotLabBasicNativeCpp.Module1.bhp(Instance, AValue);
@@ -252,13 +233,11 @@ public class TSLDisplayCursor {
 	/// TSLDisplayCursorLinkList.GetCount.
 	/// </summary>
 	static public System.Int32 GetVC_CursorLinks(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bhq(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhq(Instance);
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	static public bool GetVC_IsDynamic(System.Int32 Instance) {
-		bool r = PlotLabBasicNativeCpp.Module1.bhr(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhr(Instance);
 	}
 }
 public class TSLScopeMeasurementLine {}
@@ -274,28 +253,24 @@ public class TSLDisplayChannel {
 	/// to NET_DestroyArray.
 	/// </summary>
 	static public unsafe void * NET_GetXPointsAtValue(System.Int32 Instance,System.Double YValue) {
-		void * r = PlotLabBasicNativeCpp.Module1.bhs(Instance, YValue);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhs(Instance, YValue);
 	}
 	static public unsafe void * NET_GetYPointsAtValue(System.Int32 Instance,System.Double XValue) {
-		void * r = PlotLabBasicNativeCpp.Module1.bht(Instance, XValue);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bht(Instance, XValue);
 	}
 	/// <summary>
 	/// The length is the element count of the array behind PArray. Use it to size a buffer before
 	/// NET_PopulateArray.
 	/// </summary>
 	static public unsafe System.Int32 NET_GetArrayLength(System.Int32 Instance,void * PArray) {
-		int r = PlotLabBasicNativeCpp.Module1.bhu(Instance, PArray);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhu(Instance, PArray);
 	}
 	/// <summary>
 	/// The returned pointer refers to memory owned by the native array. It is only usable until
 	/// NET_DestroyArray is called on the same handle.
 	/// </summary>
 	static public unsafe System.Double * NET_GetArray(System.Int32 Instance,void * PArray) {
-		double * r = PlotLabBasicNativeCpp.Module1.bhv(Instance, PArray);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhv(Instance, PArray);
 	}
 	/// <summary>
 	/// Copies into ARealArray with no size argument. The caller's buffer must hold at least
@@ -312,15 +287,13 @@ public class TSLDisplayChannel {
 		PlotLabBasicNativeCpp.Module1.bhx(Instance, PArray);
 	}
 	static public System.Int32 GetYAxisIndex(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bhy(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bhy(Instance);
 	}
 	static public void SetYAxisIndex(System.Int32 Instance,System.Int32 AValue) {
 		PlotLabBasicNativeCpp.Module1.bhz(Instance, AValue);
 	}
 	static public System.Int32 GetXAxisIndex(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bia(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bia(Instance);
 	}
 	static public void SetXAxisIndex(System.Int32 Instance,System.Int32 AValue) {
 		PlotLabBasicNativeCpp.Module1.bib(Instance, AValue);
@@ -480,8 +453,7 @@ public class TSLChannelData {
 	/// so each output buffer must hold at least GetSize(Instance) doubles.
 	/// </summary>
 	static public System.Int32 GetSize(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bij(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bij(Instance);
 	}
 	static public unsafe void GetXData(System.Int32 Instance,double * ABuffer) {
 		PlotLabBasicNativeCpp.Module1.bik(Instance, ABuffer);
@@ -500,8 +472,7 @@ public class TSLChannelData {
 	/// GetDrawSize, not GetSize.
 	/// </summary>
 	static public System.Int32 GetDrawSize(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bin(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bin(Instance);
 	}
 	static public unsafe void GetDrawXData(System.Int32 Instance,double * ABuffer) {
 		PlotLabBasicNativeCpp.Module1.bio(Instance, ABuffer);
@@ -516,8 +487,7 @@ public class TSLChannelData {
 		PlotLabBasicNativeCpp.Module1.biq(Instance, XBuffer, YBuffer);
 	}
 	static public System.Double GetSampleRate(System.Int32 Instance) {
-		double r = PlotLabBasicNativeCpp.Module1.bir(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bir(Instance);
 	}
 	static public void SetSampleRate(System.Int32 Instance,System.Double AValue) {
 		PlotLabBasicNativeCpp.Module1.bis(Instance, AValue);
@@ -528,16 +498,14 @@ public class TSLScopeChannel {
 		PlotLabBasicNativeCpp.Module1.bit(Instance, AValue);
 	}
 	static public System.Int32 GetVC_DrawMarkers(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.biu(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.biu(Instance);
 	}
 	/// <summary>
 	/// Returns an int handle for the channel's data object. It is suitable as Instance for
 	/// TSLChannelData members.
 	/// </summary>
 	static public System.Int32 GetVC_Data(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.biv(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.biv(Instance);
 	}
 }
 public class TSLDisplayComponent {}
@@ -547,20 +515,16 @@ public class TSLDisplayView {
 	/// read as one consistent snapshot.
 	/// </summary>
 	static public System.Int32 GetHeightProp(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.biw(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.biw(Instance);
 	}
 	static public System.Int32 GetWidthProp(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bix(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bix(Instance);
 	}
 	static public System.Int32 GetTopProp(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.biy(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.biy(Instance);
 	}
 	static public System.Int32 GetLeftProp(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.biz(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.biz(Instance);
 	}
 }
 public class TSLDisplayViewBackground {}
@@ -607,28 +571,23 @@ public class TSLDisplayAxis {
 		System.Runtime.InteropServices.Marshal.FreeHGlobal(new System.IntPtr(tmpAValue));
 	}
 	static public System.Double GetCurrentMax(System.Int32 Instance) {
-		double r = PlotLabBasicNativeCpp.Module1.bjb(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bjb(Instance);
 	}
 	static public System.Double GetCurrentMin(System.Int32 Instance) {
-		double r = PlotLabBasicNativeCpp.Module1.bjc(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bjc(Instance);
 	}
 	/// <summary>
 	/// The zoomed tick range and the zoomed data range are separate native values and need not be
 	/// equal.
 	/// </summary>
 	static public System.Double GetScaleZoomedTickRange(System.Int32 Instance) {
-		double r = PlotLabBasicNativeCpp.Module1.bjd(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bjd(Instance);
 	}
 	static public System.Double GetDataZoomedRange(System.Int32 Instance) {
-		double r = PlotLabBasicNativeCpp.Module1.bje(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bje(Instance);
 	}
 	static public System.Int32 GetVC_AssociatedChannels(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bjf(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bjf(Instance);
 	}
 }
 public class TSLBasicDisplayYAxis {}
@@ -680,8 +639,7 @@ public class TSLBasicDisplayXAxis {
 	/// Returns an int handle for the axis sample settings, not a sample count.
 	/// </summary>
 	static public System.Int32 GetVC_Samples(System.Int32 Instance) {
-		int r = PlotLabBasicNativeCpp.Module1.bjj(Instance);
-		return r;
+		return PlotLabBasicNativeCpp.Module1.bjj(Instance);
 	}
 }
 public class TSLDisplayXAxis {}
