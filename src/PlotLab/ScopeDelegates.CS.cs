@@ -27,9 +27,6 @@ public class _PositionChangeEvent_ : _PositionChangeEventBase_
 	public _PositionChangeEvent_( object aOwner ) : base(aOwner)
 	{
 	}
-    //_>_DIRECTIVE_: MARSHALING RETURN
-    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
-//_>_IMPLEM
 	public override void Delegate(int P1, int P2, RealPoint P3, RealPoint P4)
 	{
 		// Only P2, P3 and P4 reach the handler; P1 is not forwarded. The args object is created
@@ -39,71 +36,41 @@ public class _PositionChangeEvent_ : _PositionChangeEventBase_
 	}
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void AddReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         PositionChangeEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
         // The callback is stored before the native registration is made, so a callback raised
         // during AddReffInt already finds the handler set.
         mCallBack = aDelegate;
-    //_>_DIRECTIVE_: API CALL
         AddReffInt( aHandle, aEventName );
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void RemoveReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         PositionChangeEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	// The native registration is cleared only when the caller passes null. A non-null delegate
     	// leaves both the registration and the stored callback as they are.
     	if( aDelegate == null )
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
         }
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void CheckReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         PositionChangeEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	// A delegate that is null or has an empty invocation list leaves the native registration
     	// untouched. Only a delegate with at least one target triggers a re-registration.
     	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
             // The event is cleared before it is added again, so a repeated check re-registers the
             // handler rather than adding a second registration for the same handle and event name.
@@ -123,9 +90,6 @@ public class _ChannelDrawEvent_ : _ChannelDrawEventBase_
 	public _ChannelDrawEvent_( object aOwner ) : base(aOwner)
 	{
 	}
-    //_>_DIRECTIVE_: MARSHALING RETURN
-    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
-//_>_IMPLEM
 	public override unsafe void Delegate(int P1, int P2, double* P3, int P4, [MarshalAs(UnmanagedType.U1)] bool P5)
 	{
 		// P3 is a raw pointer into memory supplied by the native caller, and P4 is passed along
@@ -135,69 +99,39 @@ public class _ChannelDrawEvent_ : _ChannelDrawEventBase_
 	}
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void AddReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ChannelDrawEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
         // The callback is stored before AddReffInt, so the handler is in place by the time the
         // native side can call back.
         mCallBack = aDelegate;
-    //_>_DIRECTIVE_: API CALL
         AddReffInt( aHandle, aEventName );
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void RemoveReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ChannelDrawEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	if( aDelegate == null )
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
         }
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void CheckReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ChannelDrawEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	// Re-registration happens only when the delegate has at least one target in its invocation
     	// list.
     	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
             // The event is cleared first, so repeated checks do not stack native registrations for
             // the same handle and event name.
@@ -213,9 +147,6 @@ public class _ChartItemClickEvent_ : _ChartItemClickEventBase_
 	public _ChartItemClickEvent_( object aOwner ) : base(aOwner)
 	{
 	}
-    //_>_DIRECTIVE_: MARSHALING RETURN
-    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
-//_>_IMPLEM
 	public override void Delegate(int P1, int P2, ref bool P3)
 	{
 		ChartItemClickEventArgs r = new ChartItemClickEventArgs( P2, P3 );
@@ -227,65 +158,35 @@ public class _ChartItemClickEvent_ : _ChartItemClickEventBase_
 	}
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void AddReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ChartItemClickEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
         mCallBack = aDelegate;
-    //_>_DIRECTIVE_: API CALL
         AddReffInt( aHandle, aEventName );
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void RemoveReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ChartItemClickEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	if( aDelegate == null )
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
         }
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void CheckReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ChartItemClickEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
             AddReff( aHandle, aEventName, aDelegate );
         }
@@ -299,9 +200,6 @@ public class _CustomStepEvent_ : _CustomStepEventBase_
 	public _CustomStepEvent_( object aOwner ) : base(aOwner)
 	{
 	}
-    //_>_DIRECTIVE_: MARSHALING RETURN
-    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
-//_>_IMPLEM
 	public override void Delegate(int P1, double P2, ref double P3, ref bool P4)
 	{
 		// The current P3 and P4 are passed in as starting values. A handler that changes nothing
@@ -318,67 +216,37 @@ public class _CustomStepEvent_ : _CustomStepEventBase_
 	}
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void AddReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         CustomStepEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
         // This stores the handler before the native registration, in the same order as the other
         // wrappers.
         mCallBack = aDelegate;
-    //_>_DIRECTIVE_: API CALL
         AddReffInt( aHandle, aEventName );
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void RemoveReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         CustomStepEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	if( aDelegate == null )
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
         }
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void CheckReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         CustomStepEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
             AddReff( aHandle, aEventName, aDelegate );
         }
@@ -392,9 +260,6 @@ public class _ToolBarButtonClickEvent_ : _ToolBarButtonClickEventBase_
 	public _ToolBarButtonClickEvent_( object aOwner ) : base(aOwner)
 	{
 	}
-    //_>_DIRECTIVE_: MARSHALING RETURN
-    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
-//_>_IMPLEM
 	public override void Delegate(int P1, ref bool P2)
 	{
 		// The incoming Handled state is passed to the handler, so it sees the value the control
@@ -407,65 +272,35 @@ public class _ToolBarButtonClickEvent_ : _ToolBarButtonClickEventBase_
 	}
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void AddReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ToolBarButtonClickEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
         mCallBack = aDelegate;
-    //_>_DIRECTIVE_: API CALL
         AddReffInt( aHandle, aEventName );
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void RemoveReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ToolBarButtonClickEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	if( aDelegate == null )
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
         }
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void CheckReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ToolBarButtonClickEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
             AddReff( aHandle, aEventName, aDelegate );
         }
@@ -479,9 +314,6 @@ public class _CustomAxisLabelEvent_ : _CustomAxisLabelEventBase_
 	public _CustomAxisLabelEvent_( object aOwner ) : base(aOwner)
 	{
 	}
-    //_>_DIRECTIVE_: MARSHALING RETURN
-    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
-//_>_IMPLEM
 	public override void Delegate(int P1, double P2, ref string P3)
 	{
 		// The current label text is handed to the handler as the starting AxisLabel.
@@ -491,65 +323,35 @@ public class _CustomAxisLabelEvent_ : _CustomAxisLabelEventBase_
 	}
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void AddReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         CustomAxisLabelEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
         mCallBack = aDelegate;
-    //_>_DIRECTIVE_: API CALL
         AddReffInt( aHandle, aEventName );
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void RemoveReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         CustomAxisLabelEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	if( aDelegate == null )
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
         }
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void CheckReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         CustomAxisLabelEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
             AddReff( aHandle, aEventName, aDelegate );
         }
@@ -563,9 +365,6 @@ public class _ZoomChangedEvent_ : _ZoomChangedEventBase_
 	public _ZoomChangedEvent_( object aOwner ) : base(aOwner)
 	{
 	}
-    //_>_DIRECTIVE_: MARSHALING RETURN
-    //_>_DIRECTIVE_: FUNCTION CONTROLLED OUTSIDE APPLICATION
-//_>_IMPLEM
 	public override void Delegate(int P1, ZoomOperation P2, RealRanges P3)
 	{
 		// Only the zoom operation and the ranges are forwarded. Nothing is returned to the native
@@ -575,67 +374,37 @@ public class _ZoomChangedEvent_ : _ZoomChangedEventBase_
 	}
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void AddReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ZoomChangedEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
         // The handler is stored before the native registration, so zoom callbacks find it already
         // set.
         mCallBack = aDelegate;
-    //_>_DIRECTIVE_: API CALL
         AddReffInt( aHandle, aEventName );
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void RemoveReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ZoomChangedEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	if( aDelegate == null )
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
         }
     }
 
     public 
-    //_>_DIRECTIVE_: RETURNS VOID
     void CheckReff(
-    //_>_DIRECTIVE_: OBJECT ONLY
-    //_>_DIRECTIVE_: INT, TO OBJECT
         int aHandle, 
-    //_>_DIRECTIVE_: CHAR* TO STRING_
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
-    //_>_DIRECTIVE_: CHAR* TO STRING
         string aEventName,
-    //_>_DIRECTIVE_: ONLY DELEGATE EVENT
         ZoomChangedEvent aDelegate )
-    //_>_DIRECTIVE_: DELEGATE FORMATION
     {
     	if( ( aDelegate != null ) && ( aDelegate.GetInvocationList().GetLength(0) != 0 ))
         {
-    //_>_DIRECTIVE_: API CALL
             ClearReff( aHandle, aEventName );
             // The event is cleared and then added again, keeping a single native registration for
             // this handle and event name.
