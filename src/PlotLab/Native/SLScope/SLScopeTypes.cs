@@ -46,12 +46,7 @@ unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_PositionChangeEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 /// <summary>
@@ -65,12 +60,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_PositionChangeEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      // Null marks the bridge as freed, so a later ClearReff or Dispose skips the FreeCallback
      // call.
@@ -111,12 +101,7 @@ public	_SampleDrawEventBase_( object aOwner )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_SampleDrawEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 /// <summary>
@@ -129,12 +114,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_SampleDrawEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -176,12 +156,7 @@ unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_ChannelDrawEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -190,12 +165,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_ChannelDrawEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -237,12 +207,7 @@ unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_ChartItemClickEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -251,12 +216,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_ChartItemClickEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -299,12 +259,7 @@ unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_CustomStepEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -313,12 +268,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_CustomStepEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -360,12 +310,7 @@ unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_ToolBarButtonClickEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -374,12 +319,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_ToolBarButtonClickEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -421,12 +361,7 @@ unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_CustomAxisLabelEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -435,12 +370,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_CustomAxisLabelEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -472,12 +402,7 @@ public	_ChannelClickEventBase_( object aOwner )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_ChannelClickEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -486,12 +411,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_ChannelClickEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -533,12 +453,7 @@ unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_ZoomChangedEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -547,12 +462,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_ZoomChangedEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -584,12 +494,7 @@ public	_DataToolTipEventBase_( object aOwner )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_DataToolTipEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -598,12 +503,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_DataToolTipEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -635,12 +535,7 @@ public	_KeyEventHandlerBase_( object aOwner )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_KeyEventHandler_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -649,12 +544,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_KeyEventHandler_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -686,12 +576,7 @@ public	_KeyPressEventHandlerBase_( object aOwner )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_KeyPressEventHandler_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -700,12 +585,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_KeyPressEventHandler_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -737,12 +617,7 @@ public	_MouseMoveEventHandlerBase_( object aOwner )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_MouseMoveEventHandler_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -751,12 +626,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_MouseMoveEventHandler_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -789,12 +659,7 @@ public	_OverChannelEventBase_( object aOwner )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_OverChannelEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -803,12 +668,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_OverChannelEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
@@ -850,12 +710,7 @@ unsafe protected void AddReffInt( Int32 aHandle, String aEventName )
 unsafe void ReleaseDispatcher()
 {
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_CustomMouseLabelEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
      _m_Dispatcher = null;
 }
 unsafe public void ClearReff( Int32 aHandle, String aEventName )
@@ -864,12 +719,7 @@ unsafe public void ClearReff( Int32 aHandle, String aEventName )
        Access.VCL_SetMethodProperty( aHandle, aEventName, null , 0 );
 
            if( _m_Dispatcher != null )
-unsafe
-{
-            _CALLBACK_CustomMouseLabelEvent_ *_dispatcher = _m_Dispatcher;
-            if( _dispatcher != null )
-                Module1.FreeCallback( _dispatcher );
-}
+                Module1.FreeCallback( _m_Dispatcher );
 
      _m_Dispatcher = null;
 }
