@@ -71,7 +71,6 @@ unsafe partial class Module1
 
     internal static SLScope._EventHandlerBase_ GetEventHandlerRoot(EventHandlerRoot* r)
     {
-      SLScope._EventHandlerBase_ result;
       // The root has to be live. After Destroy the slot holds zero, and the conversion on the next
       // line throws instead of returning null.
       IntPtr hnd = new IntPtr(*(int*)r);
@@ -79,8 +78,7 @@ unsafe partial class Module1
       // The cast is checked at run time. A root created through a different Create method with an
       // unrelated target type throws InvalidCastException here, and a null target comes back as
       // null.
-      result = (SLScope._EventHandlerBase_)gch.Target;
-      return result;
+      return (SLScope._EventHandlerBase_)gch.Target;
     }
 
     internal static MouseEventHandlerRoot* CreateMouseEventHandlerRoot(MouseEventHandlerRoot* r, SLScope._MouseEventHandlerBase_ t)
@@ -117,13 +115,11 @@ unsafe partial class Module1
 
     internal static SLScope._MouseEventHandlerBase_ GetMouseEventHandlerRoot(MouseEventHandlerRoot* r)
     {
-      SLScope._MouseEventHandlerBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
       // This returns the live handler object, not a copy of it. Calls through it reach the same
       // instance that was passed to Create.
-      result = (SLScope._MouseEventHandlerBase_)gch.Target;
-      return result;
+      return (SLScope._MouseEventHandlerBase_)gch.Target;
     }
 
     internal static PositionChangeEventRoot* CreatePositionChangeEventRoot(PositionChangeEventRoot* r, SLScope._PositionChangeEventBase_ t)
@@ -156,11 +152,9 @@ unsafe partial class Module1
 
     internal static SLScope._PositionChangeEventBase_ GetPositionChangeEventRoot(PositionChangeEventRoot* r)
     {
-      SLScope._PositionChangeEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._PositionChangeEventBase_)gch.Target;
-      return result;
+      return (SLScope._PositionChangeEventBase_)gch.Target;
     }
 
     internal static SampleDrawEventRoot* CreateSampleDrawEventRoot(SampleDrawEventRoot* r, SLScope._SampleDrawEventBase_ t)
@@ -194,11 +188,9 @@ unsafe partial class Module1
 
     internal static SLScope._SampleDrawEventBase_ GetSampleDrawEventRoot(SampleDrawEventRoot* r)
     {
-      SLScope._SampleDrawEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._SampleDrawEventBase_)gch.Target;
-      return result;
+      return (SLScope._SampleDrawEventBase_)gch.Target;
     }
 
     internal static ChannelDrawEventRoot* CreateChannelDrawEventRoot(ChannelDrawEventRoot* r, SLScope._ChannelDrawEventBase_ t)
@@ -230,11 +222,9 @@ unsafe partial class Module1
 
     internal static SLScope._ChannelDrawEventBase_ GetChannelDrawEventRoot(ChannelDrawEventRoot* r)
     {
-      SLScope._ChannelDrawEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._ChannelDrawEventBase_)gch.Target;
-      return result;
+      return (SLScope._ChannelDrawEventBase_)gch.Target;
     }
 
     internal static ChartItemClickEventRoot* CreateChartItemClickEventRoot(ChartItemClickEventRoot* r, SLScope._ChartItemClickEventBase_ t)
@@ -266,11 +256,9 @@ unsafe partial class Module1
 
     internal static SLScope._ChartItemClickEventBase_ GetChartItemClickEventRoot(ChartItemClickEventRoot* r)
     {
-      SLScope._ChartItemClickEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._ChartItemClickEventBase_)gch.Target;
-      return result;
+      return (SLScope._ChartItemClickEventBase_)gch.Target;
     }
 
     internal static CustomStepEventRoot* CreateCustomStepEventRoot(CustomStepEventRoot* r, SLScope._CustomStepEventBase_ t)
@@ -301,11 +289,9 @@ unsafe partial class Module1
 
     internal static SLScope._CustomStepEventBase_ GetCustomStepEventRoot(CustomStepEventRoot* r)
     {
-      SLScope._CustomStepEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._CustomStepEventBase_)gch.Target;
-      return result;
+      return (SLScope._CustomStepEventBase_)gch.Target;
     }
 
     internal static ToolBarButtonClickEventRoot* CreateToolBarButtonClickEventRoot(ToolBarButtonClickEventRoot* r, SLScope._ToolBarButtonClickEventBase_ t)
@@ -337,11 +323,9 @@ unsafe partial class Module1
 
     internal static SLScope._ToolBarButtonClickEventBase_ GetToolBarButtonClickEventRoot(ToolBarButtonClickEventRoot* r)
     {
-      SLScope._ToolBarButtonClickEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._ToolBarButtonClickEventBase_)gch.Target;
-      return result;
+      return (SLScope._ToolBarButtonClickEventBase_)gch.Target;
     }
 
     internal static CustomAxisLabelEventRoot* CreateCustomAxisLabelEventRoot(CustomAxisLabelEventRoot* r, SLScope._CustomAxisLabelEventBase_ t)
@@ -372,11 +356,9 @@ unsafe partial class Module1
 
     internal static SLScope._CustomAxisLabelEventBase_ GetCustomAxisLabelEventRoot(CustomAxisLabelEventRoot* r)
     {
-      SLScope._CustomAxisLabelEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._CustomAxisLabelEventBase_)gch.Target;
-      return result;
+      return (SLScope._CustomAxisLabelEventBase_)gch.Target;
     }
 
     internal static ChannelClickEventRoot* CreateChannelClickEventRoot(ChannelClickEventRoot* r, SLScope._ChannelClickEventBase_ t)
@@ -407,11 +389,9 @@ unsafe partial class Module1
 
     internal static SLScope._ChannelClickEventBase_ GetChannelClickEventRoot(ChannelClickEventRoot* r)
     {
-      SLScope._ChannelClickEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._ChannelClickEventBase_)gch.Target;
-      return result;
+      return (SLScope._ChannelClickEventBase_)gch.Target;
     }
 
     internal static ZoomChangedEventRoot* CreateZoomChangedEventRoot(ZoomChangedEventRoot* r, SLScope._ZoomChangedEventBase_ t)
@@ -442,11 +422,9 @@ unsafe partial class Module1
 
     internal static SLScope._ZoomChangedEventBase_ GetZoomChangedEventRoot(ZoomChangedEventRoot* r)
     {
-      SLScope._ZoomChangedEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._ZoomChangedEventBase_)gch.Target;
-      return result;
+      return (SLScope._ZoomChangedEventBase_)gch.Target;
     }
 
     internal static DataToolTipEventRoot* CreateDataToolTipEventRoot(DataToolTipEventRoot* r, SLScope._DataToolTipEventBase_ t)
@@ -477,11 +455,9 @@ unsafe partial class Module1
 
     internal static SLScope._DataToolTipEventBase_ GetDataToolTipEventRoot(DataToolTipEventRoot* r)
     {
-      SLScope._DataToolTipEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._DataToolTipEventBase_)gch.Target;
-      return result;
+      return (SLScope._DataToolTipEventBase_)gch.Target;
     }
 
     internal static KeyEventHandlerRoot* CreateKeyEventHandlerRoot(KeyEventHandlerRoot* r, SLScope._KeyEventHandlerBase_ t)
@@ -512,11 +488,9 @@ unsafe partial class Module1
 
     internal static SLScope._KeyEventHandlerBase_ GetKeyEventHandlerRoot(KeyEventHandlerRoot* r)
     {
-      SLScope._KeyEventHandlerBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._KeyEventHandlerBase_)gch.Target;
-      return result;
+      return (SLScope._KeyEventHandlerBase_)gch.Target;
     }
 
     internal static KeyPressEventHandlerRoot* CreateKeyPressEventHandlerRoot(KeyPressEventHandlerRoot* r, SLScope._KeyPressEventHandlerBase_ t)
@@ -547,11 +521,9 @@ unsafe partial class Module1
 
     internal static SLScope._KeyPressEventHandlerBase_ GetKeyPressEventHandlerRoot(KeyPressEventHandlerRoot* r)
     {
-      SLScope._KeyPressEventHandlerBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._KeyPressEventHandlerBase_)gch.Target;
-      return result;
+      return (SLScope._KeyPressEventHandlerBase_)gch.Target;
     }
 
     internal static MouseMoveEventHandlerRoot* CreateMouseMoveEventHandlerRoot(MouseMoveEventHandlerRoot* r, SLScope._MouseMoveEventHandlerBase_ t)
@@ -582,11 +554,9 @@ unsafe partial class Module1
 
     internal static SLScope._MouseMoveEventHandlerBase_ GetMouseMoveEventHandlerRoot(MouseMoveEventHandlerRoot* r)
     {
-      SLScope._MouseMoveEventHandlerBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._MouseMoveEventHandlerBase_)gch.Target;
-      return result;
+      return (SLScope._MouseMoveEventHandlerBase_)gch.Target;
     }
 
     internal static OverChannelEventRoot* CreateOverChannelEventRoot(OverChannelEventRoot* r, SLScope._OverChannelEventBase_ t)
@@ -617,11 +587,9 @@ unsafe partial class Module1
 
     internal static SLScope._OverChannelEventBase_ GetOverChannelEventRoot(OverChannelEventRoot* r)
     {
-      SLScope._OverChannelEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._OverChannelEventBase_)gch.Target;
-      return result;
+      return (SLScope._OverChannelEventBase_)gch.Target;
     }
 
     internal static CustomMouseLabelEventRoot* CreateCustomMouseLabelEventRoot(CustomMouseLabelEventRoot* r, SLScope._CustomMouseLabelEventBase_ t)
@@ -653,11 +621,9 @@ unsafe partial class Module1
 
     internal static SLScope._CustomMouseLabelEventBase_ GetCustomMouseLabelEventRoot(CustomMouseLabelEventRoot* r)
     {
-      SLScope._CustomMouseLabelEventBase_ result;
       IntPtr hnd = new IntPtr(*(int*)r);
       System.Runtime.InteropServices.GCHandle gch = (System.Runtime.InteropServices.GCHandle)hnd;
-      result = (SLScope._CustomMouseLabelEventBase_)gch.Target;
-      return result;
+      return (SLScope._CustomMouseLabelEventBase_)gch.Target;
     }
 
     internal static TSLWaterfallMarkerPosition.TLPCompRegisterClass__* RegisterWaterfallMarkerPosition(TSLWaterfallMarkerPosition.TLPCompRegisterClass__* r)
