@@ -433,7 +433,7 @@ internal partial class Module1
     }
 
     internal static void bgk(Exception innerException, Exception cleanupException) {
-        throw new AggregateException("The C++ module failed to load, and its cleanup failed too.", Array.FindAll(new[] { innerException, cleanupException }, x => x != null));
+        throw new AggregateException("The C++ module failed to load, and its cleanup failed too.", innerException, cleanupException);
     }
 
     internal static void bgl(EventHandler handler) {
